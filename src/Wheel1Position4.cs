@@ -1,0 +1,16 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class Wheel1Position4 : MonoBehaviour
+{
+	public virtual void  Start()
+	{
+		// This spot only sets its name; it has no click handling.
+		this.name = "w1p4";
+	}
+
+	public virtual void  Main()
+	{
+	}
+}

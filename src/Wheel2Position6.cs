@@ -1,0 +1,16 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class Wheel2Position6 : MonoBehaviour
+{
+	public virtual void  Start()
+	{
+		// This spot only sets its name; it has no click handling.
+		this.name = "w2p6";
+	}
+
+	public virtual void  Main()
+	{
+	}
+}

@@ -1,0 +1,35 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class Wheel5Position3 : MonoBehaviour
+{
+	public GameObject Wheel5Position3Object;
+
+	public GameState initscript;
+
+	public symbolchange symbchscript;
+
+	public virtual void  Start()
+	{
+		// Each spot renames its object at startup so it can be identified by the string w5p3.
+		this.name = "w5p3";
+	}
+
+	public virtual void  OnMouseOver()
+	{
+		if (Input.GetMouseButtonDown(0))
+		{
+			// Clicks only count while both the inventory and help flags are 0, so open overlays
+			// block symbol changes.
+			if (GameState.inventorystate == 0 && GameState.helpaktiv == 0)
+			{
+				symbchscript.dragvalw5p3();
+			}
+		}
+	}
+
+	public virtual void  Main()
+	{
+	}
+}

@@ -1,0 +1,16 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class Wheel5Position4 : MonoBehaviour
+{
+	public virtual void  Start()
+	{
+		// This spot only sets its name; it has no click handling.
+		this.name = "w5p4";
+	}
+
+	public virtual void  Main()
+	{
+	}
+}
