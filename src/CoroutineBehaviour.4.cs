@@ -21,11 +21,11 @@ public partial class CoroutineBehaviour : MonoBehaviour
         // is here. A value left over from an earlier line would otherwise be counted into this
         // line's win.
         GameState.newwin = 0;
-        global::initscript.lineside = 2;
+        initscript.lineside = 2;
         // 2000 is the no-match marker. Every matching block overwrites it with 2 or 201, so the
         // test at the end calls checksymb0l19rtl() only when nothing matched, or on the help path
         // where nothing is tested.
-        global::initscript.linecheck = 2000;
+        initscript.linecheck = 2000;
         // The line is only scored while helpaktiv is 0. This branch never yields, so when it runs,
         // the whole evaluation, checksymb0l19rtl() or winpres() included, finishes inside the
         // StartCoroutine call that launched this method.
@@ -41,15 +41,15 @@ public partial class CoroutineBehaviour : MonoBehaviour
                 // right here, before the cell materials below are assigned.
                 StartCoroutine(blinkwl01p1());
                 // 2 marks a win whose symbol is fixed within the first three cells.
-                global::initscript.linecheck = 2;
+                initscript.linecheck = 2;
                 // A cell holding the symbol shows that symbol's sprite, and a cell that matched as
                 // wild shows the wild sprite. This is why these three assignments differ from
                 // block to block.
-                symb5.renderer.material = global::initscript.symb1spriteMaterial;
-                symb4.renderer.material = global::initscript.symb1spriteMaterial;
-                symb3.renderer.material = global::initscript.symb1spriteMaterial;
+                symb5.renderer.material = initscript.symb1spriteMaterial;
+                symb4.renderer.material = initscript.symb1spriteMaterial;
+                symb3.renderer.material = initscript.symb1spriteMaterial;
                 // Set to 1 on every win in this method and never cleared here.
-                global::initscript.wline1 = 1;
+                initscript.wline1 = 1;
                 // Three-cell tier for symbol 1. It is added before reel 2 is looked at, so a run
                 // that stops after three cells still pays 300.
                 GameState.newwin += 300;
@@ -59,7 +59,7 @@ public partial class CoroutineBehaviour : MonoBehaviour
                 // dumminfo shows the sprite of the symbol being paid, never the wild one, even
                 // when most of the run is wild. Only the five-wild block gives it
                 // symb0spriteMaterial.
-                dumminfo.renderer.material = global::initscript.symb1spriteMaterial;
+                dumminfo.renderer.material = initscript.symb1spriteMaterial;
                 // The first three segments are always drawn normal once a block matches, since
                 // these three cells are the shortest run that pays.
                 Line1Point5.renderer.material = line1normMaterial;
@@ -68,7 +68,7 @@ public partial class CoroutineBehaviour : MonoBehaviour
                 // One sound per winning line, chosen by the paying symbol. PlayClipAtPoint plays
                 // at the main camera's position, so a camera tagged MainCamera must exist whenever
                 // a line wins.
-                AudioSource.PlayClipAtPoint(global::initscript.symb1snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb1snd, Camera.main.transform.position, GameState.volume);
                 // The run goes on only if reel 2 holds a wild or the same symbol. Any other value
                 // ends it here, and reel 1 is not checked even if it would match.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 1)
@@ -80,9 +80,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                     // Inside this branch exactly one of the two tests below is true, because the
                     // outer test let through only 0 or 1.
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 1)
-                        symb2.renderer.material = global::initscript.symb1spriteMaterial;
+                        symb2.renderer.material = initscript.symb1spriteMaterial;
                     // Reel 1 counts only after reel 2 has continued the run. A matching reel 1
                     // behind a broken reel 2 never pays.
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 1)
@@ -92,9 +92,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // Five-cell tier, 300 + 300 + 400 = 1000 in total for symbol 1.
                         GameState.newwin += 400;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 1)
-                            symb1.renderer.material = global::initscript.symb1spriteMaterial;
+                            symb1.renderer.material = initscript.symb1spriteMaterial;
                     }
                     else
                     {
@@ -117,21 +117,21 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 1 && walze4scr.valw4p3 == 1 && walze3scr.valw3p1 == 0)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symb1spriteMaterial;
-                symb4.renderer.material = global::initscript.symb1spriteMaterial;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symb1spriteMaterial;
+                symb4.renderer.material = initscript.symb1spriteMaterial;
                 // walze3 matched as wild, so its cell gets the wild sprite instead of symbol 1's.
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                global::initscript.wline1 = 1;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 300;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb1spriteMaterial;
+                dumminfo.renderer.material = initscript.symb1spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb1snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb1snd, Camera.main.transform.position, GameState.volume);
                 // Reel 2 may be wild as well. The symbol stays 1, since walze5 already fixed it.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 1)
                 {
@@ -139,9 +139,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 300;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 1)
-                        symb2.renderer.material = global::initscript.symb1spriteMaterial;
+                        symb2.renderer.material = initscript.symb1spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 1)
                     {
                         StartCoroutine(Aniw1p1());
@@ -149,9 +149,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // Five-cell total for this pattern, 300 + 300 + 400 = 1000.
                         GameState.newwin += 400;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 1)
-                            symb1.renderer.material = global::initscript.symb1spriteMaterial;
+                            symb1.renderer.material = initscript.symb1spriteMaterial;
                     }
                     else
                     {
@@ -171,21 +171,21 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 1 && walze4scr.valw4p3 == 0 && walze3scr.valw3p1 == 1)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symb1spriteMaterial;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symb1spriteMaterial;
                 // Only the walze4 cell takes the wild sprite here.
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symb1spriteMaterial;
-                global::initscript.wline1 = 1;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symb1spriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 300;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb1spriteMaterial;
+                dumminfo.renderer.material = initscript.symb1spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb1snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb1snd, Camera.main.transform.position, GameState.volume);
                 // Same continuation rule: reel 2 needs a wild or symbol 1.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 1)
                 {
@@ -193,9 +193,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 300;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 1)
-                        symb2.renderer.material = global::initscript.symb1spriteMaterial;
+                        symb2.renderer.material = initscript.symb1spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 1)
                     {
                         Line1Point1.renderer.material = line1normMaterial;
@@ -203,9 +203,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // 300 + 300 + 400 = 1000 when all five cells run.
                         GameState.newwin += 400;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 1)
-                            symb1.renderer.material = global::initscript.symb1spriteMaterial;
+                            symb1.renderer.material = initscript.symb1spriteMaterial;
                     }
                     else
                     {
@@ -225,22 +225,22 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 1 && walze4scr.valw4p3 == 0 && walze3scr.valw3p1 == 0)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symb1spriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symb1spriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                initscript.wline1 = 1;
                 // Still the full 300, though only one of the first three cells actually shows
                 // symbol 1.
                 GameState.newwin += 300;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb1spriteMaterial;
+                dumminfo.renderer.material = initscript.symb1spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb1snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb1snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 1)
                 {
                     StartCoroutine(Aniw2p1());
@@ -248,9 +248,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                     // A wild or symbol 1 on reel 2 raises the total to 600.
                     GameState.newwin += 300;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 1)
-                        symb2.renderer.material = global::initscript.symb1spriteMaterial;
+                        symb2.renderer.material = initscript.symb1spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 1)
                     {
                         StartCoroutine(Aniw1p1());
@@ -258,9 +258,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // Five cells reached, total 1000.
                         GameState.newwin += 400;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 1)
-                            symb1.renderer.material = global::initscript.symb1spriteMaterial;
+                            symb1.renderer.material = initscript.symb1spriteMaterial;
                     }
                     else
                     {
@@ -279,32 +279,32 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 0 && walze4scr.valw4p3 == 1 && walze3scr.valw3p1 == 1)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
+                initscript.linecheck = 2;
                 // The leading wild keeps the wild sprite, while the two cells that set the symbol
                 // show symbol 1.
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symb1spriteMaterial;
-                symb3.renderer.material = global::initscript.symb1spriteMaterial;
-                global::initscript.wline1 = 1;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symb1spriteMaterial;
+                symb3.renderer.material = initscript.symb1spriteMaterial;
+                initscript.wline1 = 1;
                 // 300 for the three-cell run, the same as when no wild is present.
                 GameState.newwin += 300;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb1spriteMaterial;
+                dumminfo.renderer.material = initscript.symb1spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb1snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb1snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 1)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 300;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 1)
-                        symb2.renderer.material = global::initscript.symb1spriteMaterial;
+                        symb2.renderer.material = initscript.symb1spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 1)
                     {
                         StartCoroutine(Aniw1p1());
@@ -312,9 +312,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // 1000 in total when reel 1 also continues the run.
                         GameState.newwin += 400;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 1)
-                            symb1.renderer.material = global::initscript.symb1spriteMaterial;
+                            symb1.renderer.material = initscript.symb1spriteMaterial;
                     }
                     else
                     {
@@ -332,30 +332,30 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 0 && walze4scr.valw4p3 == 1 && walze3scr.valw3p1 == 0)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
+                initscript.linecheck = 2;
                 // walze5 and walze3 both show the wild sprite in this pattern.
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symb1spriteMaterial;
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                global::initscript.wline1 = 1;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symb1spriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 300;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb1spriteMaterial;
+                dumminfo.renderer.material = initscript.symb1spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb1snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb1snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 1)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 300;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 1)
-                        symb2.renderer.material = global::initscript.symb1spriteMaterial;
+                        symb2.renderer.material = initscript.symb1spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 1)
                     {
                         Line1Point1.renderer.material = line1normMaterial;
@@ -363,9 +363,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // Five-cell total for this pattern, 1000.
                         GameState.newwin += 400;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 1)
-                            symb1.renderer.material = global::initscript.symb1spriteMaterial;
+                            symb1.renderer.material = initscript.symb1spriteMaterial;
                     }
                     else
                     {
@@ -383,30 +383,30 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 0 && walze4scr.valw4p3 == 0 && walze3scr.valw3p1 == 1)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symb1spriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symb1spriteMaterial;
+                initscript.wline1 = 1;
                 // Two wilds and one symbol-1 cell pay the same 300 as three symbol-1 cells.
                 GameState.newwin += 300;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb1spriteMaterial;
+                dumminfo.renderer.material = initscript.symb1spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb1snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb1snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 1)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 300;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 1)
-                        symb2.renderer.material = global::initscript.symb1spriteMaterial;
+                        symb2.renderer.material = initscript.symb1spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 1)
                     {
                         StartCoroutine(Aniw1p1());
@@ -414,9 +414,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // 300 + 300 + 400 = 1000.
                         GameState.newwin += 400;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 1)
-                            symb1.renderer.material = global::initscript.symb1spriteMaterial;
+                            symb1.renderer.material = initscript.symb1spriteMaterial;
                     }
                     else
                     {
@@ -439,14 +439,14 @@ public partial class CoroutineBehaviour : MonoBehaviour
                 StartCoroutine(blinkwl01p1());
                 // 201 instead of 2 marks a win whose first three cells were all wild. The
                 // five-wild block further down still uses 2.
-                global::initscript.linecheck = 201;
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
+                initscript.linecheck = 201;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
                 // walze2 is the only one of the first four cells showing symbol 1's own sprite,
                 // since the three before it matched as wilds.
-                symb2.renderer.material = global::initscript.symb1spriteMaterial;
-                global::initscript.wline1 = 1;
+                symb2.renderer.material = initscript.symb1spriteMaterial;
+                initscript.wline1 = 1;
                 // Three- and four-cell tiers are paid in one step, 300 + 300 = 600. This equals
                 // the four-cell total of the symbol-1 blocks above, so the wild placement does not
                 // change the amount.
@@ -455,14 +455,14 @@ public partial class CoroutineBehaviour : MonoBehaviour
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
                 StartCoroutine(Aniw2p1());
-                dumminfo.renderer.material = global::initscript.symb1spriteMaterial;
+                dumminfo.renderer.material = initscript.symb1spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
                 // Reel 2 is always part of the run in this block, so its segment is drawn normal
                 // with no reel-2 test.
                 Line1Point2.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb1snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb1snd, Camera.main.transform.position, GameState.volume);
                 // Only reel 1 can still extend or end the run here.
                 if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 1)
                 {
@@ -471,9 +471,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                     // 600 + 400 = 1000, the same five-cell total as every other symbol-1 run.
                     GameState.newwin += 400;
                     if (walze1scr.valw1p1 == 0)
-                        symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb1.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze1scr.valw1p1 == 1)
-                        symb1.renderer.material = global::initscript.symb1spriteMaterial;
+                        symb1.renderer.material = initscript.symb1spriteMaterial;
                 }
                 else
                 {
@@ -497,23 +497,23 @@ public partial class CoroutineBehaviour : MonoBehaviour
                 StartCoroutine(Aniw3p1());
                 StartCoroutine(Aniw2p1());
                 StartCoroutine(Aniw1p1());
-                dumminfo.renderer.material = global::initscript.symb1spriteMaterial;
+                dumminfo.renderer.material = initscript.symb1spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
                 Line1Point2.renderer.material = line1normMaterial;
                 Line1Point1.renderer.material = line1normMaterial;
                 // 201, as for the other blocks led by three or more wilds.
-                global::initscript.linecheck = 201;
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                initscript.linecheck = 201;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                symb2.renderer.material = initscript.symbwildspriteMaterial;
                 // walze1 is the only cell carrying symbol 1, so it is the one cell here without
                 // the wild sprite.
-                symb1.renderer.material = global::initscript.symb1spriteMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb1snd, Camera.main.transform.position, GameState.volume);
-                global::initscript.wline1 = 1;
+                symb1.renderer.material = initscript.symb1spriteMaterial;
+                AudioSource.PlayClipAtPoint(initscript.symb1snd, Camera.main.transform.position, GameState.volume);
+                initscript.wline1 = 1;
                 // Flat 1000, the whole five-cell amount for symbol 1 (300 + 300 + 400) in a single
                 // addition.
                 GameState.newwin += 1000;
@@ -525,22 +525,22 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 2 && walze4scr.valw4p3 == 2 && walze3scr.valw3p1 == 2)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symb2spriteMaterial;
-                symb4.renderer.material = global::initscript.symb2spriteMaterial;
-                symb3.renderer.material = global::initscript.symb2spriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symb2spriteMaterial;
+                symb4.renderer.material = initscript.symb2spriteMaterial;
+                symb3.renderer.material = initscript.symb2spriteMaterial;
+                initscript.wline1 = 1;
                 // Three-cell tier for symbol 2, paid before reel 2 is tested.
                 GameState.newwin += 225;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb2spriteMaterial;
+                dumminfo.renderer.material = initscript.symb2spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
                 // Symbol 2 has its own clip, played once for the line.
-                AudioSource.PlayClipAtPoint(global::initscript.symb2snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb2snd, Camera.main.transform.position, GameState.volume);
                 // A wild or symbol 2 on reel 2 keeps the run going, and any other value ends it. A
                 // symbol-1 cell here does not count.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 2)
@@ -550,9 +550,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                     // Four-cell total, 225 + 225 = 450.
                     GameState.newwin += 225;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 2)
-                        symb2.renderer.material = global::initscript.symb2spriteMaterial;
+                        symb2.renderer.material = initscript.symb2spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 2)
                     {
                         StartCoroutine(Aniw1p1());
@@ -560,9 +560,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // Five-cell total, 225 + 225 + 300 = 750.
                         GameState.newwin += 300;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 2)
-                            symb1.renderer.material = global::initscript.symb2spriteMaterial;
+                            symb1.renderer.material = initscript.symb2spriteMaterial;
                     }
                     else
                     {
@@ -581,21 +581,21 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 2 && walze4scr.valw4p3 == 2 && walze3scr.valw3p1 == 0)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symb2spriteMaterial;
-                symb4.renderer.material = global::initscript.symb2spriteMaterial;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symb2spriteMaterial;
+                symb4.renderer.material = initscript.symb2spriteMaterial;
                 // The wild cell on walze3 shows the wild sprite.
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                global::initscript.wline1 = 1;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 225;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb2spriteMaterial;
+                dumminfo.renderer.material = initscript.symb2spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb2snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb2snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 2)
                 {
                     StartCoroutine(Aniw2p1());
@@ -603,9 +603,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                     // 450 once reel 2 continues the run.
                     GameState.newwin += 225;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 2)
-                        symb2.renderer.material = global::initscript.symb2spriteMaterial;
+                        symb2.renderer.material = initscript.symb2spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 2)
                     {
                         StartCoroutine(Aniw1p1());
@@ -613,9 +613,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // 750 once reel 1 continues it too.
                         GameState.newwin += 300;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 2)
-                            symb1.renderer.material = global::initscript.symb2spriteMaterial;
+                            symb1.renderer.material = initscript.symb2spriteMaterial;
                     }
                     else
                     {
@@ -633,29 +633,29 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 2 && walze4scr.valw4p3 == 0 && walze3scr.valw3p1 == 2)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symb2spriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symb2spriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symb2spriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symb2spriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 225;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb2spriteMaterial;
+                dumminfo.renderer.material = initscript.symb2spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb2snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb2snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 2)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 225;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 2)
-                        symb2.renderer.material = global::initscript.symb2spriteMaterial;
+                        symb2.renderer.material = initscript.symb2spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 2)
                     {
                         StartCoroutine(Aniw1p1());
@@ -663,9 +663,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // Five-cell total for this pattern, 750.
                         GameState.newwin += 300;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 2)
-                            symb1.renderer.material = global::initscript.symb2spriteMaterial;
+                            symb1.renderer.material = initscript.symb2spriteMaterial;
                     }
                     else
                     {
@@ -683,30 +683,30 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 2 && walze4scr.valw4p3 == 0 && walze3scr.valw3p1 == 0)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symb2spriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symb2spriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                initscript.wline1 = 1;
                 // Pays 225 though only one of the first three cells shows symbol 2.
                 GameState.newwin += 225;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb2spriteMaterial;
+                dumminfo.renderer.material = initscript.symb2spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb2snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb2snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 2)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 225;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 2)
-                        symb2.renderer.material = global::initscript.symb2spriteMaterial;
+                        symb2.renderer.material = initscript.symb2spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 2)
                     {
                         StartCoroutine(Aniw1p1());
@@ -714,9 +714,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // 225 + 225 + 300 = 750 over five cells.
                         GameState.newwin += 300;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 2)
-                            symb1.renderer.material = global::initscript.symb2spriteMaterial;
+                            symb1.renderer.material = initscript.symb2spriteMaterial;
                     }
                     else
                     {
@@ -734,30 +734,30 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 0 && walze4scr.valw4p3 == 2 && walze3scr.valw3p1 == 2)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
+                initscript.linecheck = 2;
                 // Only the leading wild gets the wild sprite.
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symb2spriteMaterial;
-                symb3.renderer.material = global::initscript.symb2spriteMaterial;
-                global::initscript.wline1 = 1;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symb2spriteMaterial;
+                symb3.renderer.material = initscript.symb2spriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 225;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb2spriteMaterial;
+                dumminfo.renderer.material = initscript.symb2spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb2snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb2snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 2)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 225;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 2)
-                        symb2.renderer.material = global::initscript.symb2spriteMaterial;
+                        symb2.renderer.material = initscript.symb2spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 2)
                     {
                         StartCoroutine(Aniw1p1());
@@ -765,9 +765,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // 750 when the run covers all five cells.
                         GameState.newwin += 300;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 2)
-                            symb1.renderer.material = global::initscript.symb2spriteMaterial;
+                            symb1.renderer.material = initscript.symb2spriteMaterial;
                     }
                     else
                     {
@@ -785,29 +785,29 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 0 && walze4scr.valw4p3 == 2 && walze3scr.valw3p1 == 0)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symb2spriteMaterial;
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symb2spriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 225;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb2spriteMaterial;
+                dumminfo.renderer.material = initscript.symb2spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb2snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb2snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 2)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 225;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 2)
-                        symb2.renderer.material = global::initscript.symb2spriteMaterial;
+                        symb2.renderer.material = initscript.symb2spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 2)
                     {
                         StartCoroutine(Aniw1p1());
@@ -815,9 +815,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // Five-cell total, 750.
                         GameState.newwin += 300;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 2)
-                            symb1.renderer.material = global::initscript.symb2spriteMaterial;
+                            symb1.renderer.material = initscript.symb2spriteMaterial;
                     }
                     else
                     {
@@ -835,29 +835,29 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 0 && walze4scr.valw4p3 == 0 && walze3scr.valw3p1 == 2)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symb2spriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symb2spriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 225;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb2spriteMaterial;
+                dumminfo.renderer.material = initscript.symb2spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb2snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb2snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 2)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 225;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 2)
-                        symb2.renderer.material = global::initscript.symb2spriteMaterial;
+                        symb2.renderer.material = initscript.symb2spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 2)
                     {
                         StartCoroutine(Aniw1p1());
@@ -865,9 +865,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // 225 + 225 + 300 = 750.
                         GameState.newwin += 300;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 2)
-                            symb1.renderer.material = global::initscript.symb2spriteMaterial;
+                            symb1.renderer.material = initscript.symb2spriteMaterial;
                     }
                     else
                     {
@@ -887,12 +887,12 @@ public partial class CoroutineBehaviour : MonoBehaviour
             {
                 StartCoroutine(blinkwl01p1());
                 // 201 again marks a run led by three wilds.
-                global::initscript.linecheck = 201;
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb2.renderer.material = global::initscript.symb2spriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 201;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                symb2.renderer.material = initscript.symb2spriteMaterial;
+                initscript.wline1 = 1;
                 // 225 + 225 = 450 in one step, equal to the four-cell total of the symbol-2 blocks
                 // above.
                 GameState.newwin += 450;
@@ -900,12 +900,12 @@ public partial class CoroutineBehaviour : MonoBehaviour
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
                 StartCoroutine(Aniw2p1());
-                dumminfo.renderer.material = global::initscript.symb2spriteMaterial;
+                dumminfo.renderer.material = initscript.symb2spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
                 Line1Point2.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb2snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb2snd, Camera.main.transform.position, GameState.volume);
                 // Only reel 1 remains to test.
                 if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 2)
                 {
@@ -914,9 +914,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                     // 450 + 300 = 750.
                     GameState.newwin += 300;
                     if (walze1scr.valw1p1 == 0)
-                        symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb1.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze1scr.valw1p1 == 2)
-                        symb1.renderer.material = global::initscript.symb2spriteMaterial;
+                        symb1.renderer.material = initscript.symb2spriteMaterial;
                 }
                 else
                 {
@@ -934,21 +934,21 @@ public partial class CoroutineBehaviour : MonoBehaviour
                 StartCoroutine(Aniw3p1());
                 StartCoroutine(Aniw2p1());
                 StartCoroutine(Aniw1p1());
-                dumminfo.renderer.material = global::initscript.symb2spriteMaterial;
+                dumminfo.renderer.material = initscript.symb2spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
                 Line1Point2.renderer.material = line1normMaterial;
                 Line1Point1.renderer.material = line1normMaterial;
-                global::initscript.linecheck = 201;
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                initscript.linecheck = 201;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                symb2.renderer.material = initscript.symbwildspriteMaterial;
                 // walze1 is the only cell with symbol 2's sprite.
-                symb1.renderer.material = global::initscript.symb2spriteMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb2snd, Camera.main.transform.position, GameState.volume);
-                global::initscript.wline1 = 1;
+                symb1.renderer.material = initscript.symb2spriteMaterial;
+                AudioSource.PlayClipAtPoint(initscript.symb2snd, Camera.main.transform.position, GameState.volume);
+                initscript.wline1 = 1;
                 // 750 in one step, the whole five-cell amount for symbol 2 (225 + 225 + 300).
                 GameState.newwin += 750;
             }
@@ -958,22 +958,22 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 3 && walze4scr.valw4p3 == 3 && walze3scr.valw3p1 == 3)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symb3spriteMaterial;
-                symb4.renderer.material = global::initscript.symb3spriteMaterial;
-                symb3.renderer.material = global::initscript.symb3spriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symb3spriteMaterial;
+                symb4.renderer.material = initscript.symb3spriteMaterial;
+                symb3.renderer.material = initscript.symb3spriteMaterial;
+                initscript.wline1 = 1;
                 // Three-cell tier for symbol 3.
                 GameState.newwin += 150;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb3spriteMaterial;
+                dumminfo.renderer.material = initscript.symb3spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
                 // Symbol 3's clip is played.
-                AudioSource.PlayClipAtPoint(global::initscript.symb3snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb3snd, Camera.main.transform.position, GameState.volume);
                 // The run continues only on a wild or symbol 3 in reel 2.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 3)
                 {
@@ -982,9 +982,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                     // 150 + 150 = 300 after four cells.
                     GameState.newwin += 150;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 3)
-                        symb2.renderer.material = global::initscript.symb3spriteMaterial;
+                        symb2.renderer.material = initscript.symb3spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 3)
                     {
                         StartCoroutine(Aniw1p1());
@@ -992,9 +992,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // 150 + 150 + 200 = 500 after five cells.
                         GameState.newwin += 200;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 3)
-                            symb1.renderer.material = global::initscript.symb3spriteMaterial;
+                            symb1.renderer.material = initscript.symb3spriteMaterial;
                     }
                     else
                     {
@@ -1013,30 +1013,30 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 3 && walze4scr.valw4p3 == 3 && walze3scr.valw3p1 == 0)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symb3spriteMaterial;
-                symb4.renderer.material = global::initscript.symb3spriteMaterial;
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symb3spriteMaterial;
+                symb4.renderer.material = initscript.symb3spriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                initscript.wline1 = 1;
                 // Same 150 as with no wild.
                 GameState.newwin += 150;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb3spriteMaterial;
+                dumminfo.renderer.material = initscript.symb3spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb3snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb3snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 3)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 150;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 3)
-                        symb2.renderer.material = global::initscript.symb3spriteMaterial;
+                        symb2.renderer.material = initscript.symb3spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 3)
                     {
                         StartCoroutine(Aniw1p1());
@@ -1044,9 +1044,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // 500 when all five cells run.
                         GameState.newwin += 200;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 3)
-                            symb1.renderer.material = global::initscript.symb3spriteMaterial;
+                            symb1.renderer.material = initscript.symb3spriteMaterial;
                     }
                     else
                     {
@@ -1064,29 +1064,29 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 3 && walze4scr.valw4p3 == 0 && walze3scr.valw3p1 == 3)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symb3spriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symb3spriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symb3spriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symb3spriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 150;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb3spriteMaterial;
+                dumminfo.renderer.material = initscript.symb3spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb3snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb3snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 3)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 150;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 3)
-                        symb2.renderer.material = global::initscript.symb3spriteMaterial;
+                        symb2.renderer.material = initscript.symb3spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 3)
                     {
                         StartCoroutine(Aniw1p1());
@@ -1094,9 +1094,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // Five-cell total, 500.
                         GameState.newwin += 200;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 3)
-                            symb1.renderer.material = global::initscript.symb3spriteMaterial;
+                            symb1.renderer.material = initscript.symb3spriteMaterial;
                     }
                     else
                     {
@@ -1114,30 +1114,30 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 3 && walze4scr.valw4p3 == 0 && walze3scr.valw3p1 == 0)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symb3spriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symb3spriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                initscript.wline1 = 1;
                 // One symbol-3 cell plus two wilds pays the same 150.
                 GameState.newwin += 150;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb3spriteMaterial;
+                dumminfo.renderer.material = initscript.symb3spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb3snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb3snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 3)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 150;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 3)
-                        symb2.renderer.material = global::initscript.symb3spriteMaterial;
+                        symb2.renderer.material = initscript.symb3spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 3)
                     {
                         StartCoroutine(Aniw1p1());
@@ -1145,9 +1145,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // 150 + 150 + 200 = 500.
                         GameState.newwin += 200;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 3)
-                            symb1.renderer.material = global::initscript.symb3spriteMaterial;
+                            symb1.renderer.material = initscript.symb3spriteMaterial;
                     }
                     else
                     {
@@ -1165,29 +1165,29 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 0 && walze4scr.valw4p3 == 3 && walze3scr.valw3p1 == 3)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symb3spriteMaterial;
-                symb3.renderer.material = global::initscript.symb3spriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symb3spriteMaterial;
+                symb3.renderer.material = initscript.symb3spriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 150;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb3spriteMaterial;
+                dumminfo.renderer.material = initscript.symb3spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb3snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb3snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 3)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 150;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 3)
-                        symb2.renderer.material = global::initscript.symb3spriteMaterial;
+                        symb2.renderer.material = initscript.symb3spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 3)
                     {
                         StartCoroutine(Aniw1p1());
@@ -1195,9 +1195,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // 500 for the full line.
                         GameState.newwin += 200;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 3)
-                            symb1.renderer.material = global::initscript.symb3spriteMaterial;
+                            symb1.renderer.material = initscript.symb3spriteMaterial;
                     }
                     else
                     {
@@ -1215,29 +1215,29 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 0 && walze4scr.valw4p3 == 3 && walze3scr.valw3p1 == 0)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symb3spriteMaterial;
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symb3spriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 150;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb3spriteMaterial;
+                dumminfo.renderer.material = initscript.symb3spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb3snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb3snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 3)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 150;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 3)
-                        symb2.renderer.material = global::initscript.symb3spriteMaterial;
+                        symb2.renderer.material = initscript.symb3spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 3)
                     {
                         StartCoroutine(Aniw1p1());
@@ -1245,9 +1245,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // Five-cell total, 500.
                         GameState.newwin += 200;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 3)
-                            symb1.renderer.material = global::initscript.symb3spriteMaterial;
+                            symb1.renderer.material = initscript.symb3spriteMaterial;
                     }
                     else
                     {
@@ -1265,29 +1265,29 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 0 && walze4scr.valw4p3 == 0 && walze3scr.valw3p1 == 3)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symb3spriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symb3spriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 150;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb3spriteMaterial;
+                dumminfo.renderer.material = initscript.symb3spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb3snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb3snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 3)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 150;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 3)
-                        symb2.renderer.material = global::initscript.symb3spriteMaterial;
+                        symb2.renderer.material = initscript.symb3spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 3)
                     {
                         StartCoroutine(Aniw1p1());
@@ -1295,9 +1295,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // 150 + 150 + 200 = 500.
                         GameState.newwin += 200;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 3)
-                            symb1.renderer.material = global::initscript.symb3spriteMaterial;
+                            symb1.renderer.material = initscript.symb3spriteMaterial;
                     }
                     else
                     {
@@ -1315,24 +1315,24 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 0 && walze4scr.valw4p3 == 0 && walze3scr.valw3p1 == 0 && walze2scr.valw2p3 == 3)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 201;
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb2.renderer.material = global::initscript.symb3spriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 201;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                symb2.renderer.material = initscript.symb3spriteMaterial;
+                initscript.wline1 = 1;
                 // 150 + 150 = 300 in one step.
                 GameState.newwin += 300;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
                 StartCoroutine(Aniw2p1());
-                dumminfo.renderer.material = global::initscript.symb3spriteMaterial;
+                dumminfo.renderer.material = initscript.symb3spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
                 Line1Point2.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb3snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb3snd, Camera.main.transform.position, GameState.volume);
                 if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 3)
                 {
                     StartCoroutine(Aniw1p1());
@@ -1340,9 +1340,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                     // 300 + 200 = 500.
                     GameState.newwin += 200;
                     if (walze1scr.valw1p1 == 0)
-                        symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb1.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze1scr.valw1p1 == 3)
-                        symb1.renderer.material = global::initscript.symb3spriteMaterial;
+                        symb1.renderer.material = initscript.symb3spriteMaterial;
                 }
                 else
                 {
@@ -1360,20 +1360,20 @@ public partial class CoroutineBehaviour : MonoBehaviour
                 StartCoroutine(Aniw3p1());
                 StartCoroutine(Aniw2p1());
                 StartCoroutine(Aniw1p1());
-                dumminfo.renderer.material = global::initscript.symb3spriteMaterial;
+                dumminfo.renderer.material = initscript.symb3spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
                 Line1Point2.renderer.material = line1normMaterial;
                 Line1Point1.renderer.material = line1normMaterial;
-                global::initscript.linecheck = 201;
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb2.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb1.renderer.material = global::initscript.symb3spriteMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb3snd, Camera.main.transform.position, GameState.volume);
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 201;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                symb2.renderer.material = initscript.symbwildspriteMaterial;
+                symb1.renderer.material = initscript.symb3spriteMaterial;
+                AudioSource.PlayClipAtPoint(initscript.symb3snd, Camera.main.transform.position, GameState.volume);
+                initscript.wline1 = 1;
                 // 500 in one step, the five-cell total for symbol 3.
                 GameState.newwin += 500;
             }
@@ -1383,21 +1383,21 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 4 && walze4scr.valw4p3 == 4 && walze3scr.valw3p1 == 4)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symb4spriteMaterial;
-                symb4.renderer.material = global::initscript.symb4spriteMaterial;
-                symb3.renderer.material = global::initscript.symb4spriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symb4spriteMaterial;
+                symb4.renderer.material = initscript.symb4spriteMaterial;
+                symb3.renderer.material = initscript.symb4spriteMaterial;
+                initscript.wline1 = 1;
                 // Three-cell tier for symbol 4.
                 GameState.newwin += 75;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb4spriteMaterial;
+                dumminfo.renderer.material = initscript.symb4spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb4snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb4snd, Camera.main.transform.position, GameState.volume);
                 // Continuation needs a wild or symbol 4 on reel 2.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 4)
                 {
@@ -1406,9 +1406,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                     // 75 + 75 = 150 after four cells.
                     GameState.newwin += 75;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 4)
-                        symb2.renderer.material = global::initscript.symb4spriteMaterial;
+                        symb2.renderer.material = initscript.symb4spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 4)
                     {
                         StartCoroutine(Aniw1p1());
@@ -1416,9 +1416,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // 75 + 75 + 100 = 250 after five cells.
                         GameState.newwin += 100;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 4)
-                            symb1.renderer.material = global::initscript.symb4spriteMaterial;
+                            symb1.renderer.material = initscript.symb4spriteMaterial;
                     }
                     else
                     {
@@ -1437,29 +1437,29 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 4 && walze4scr.valw4p3 == 4 && walze3scr.valw3p1 == 0)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symb4spriteMaterial;
-                symb4.renderer.material = global::initscript.symb4spriteMaterial;
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symb4spriteMaterial;
+                symb4.renderer.material = initscript.symb4spriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 75;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb4spriteMaterial;
+                dumminfo.renderer.material = initscript.symb4spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb4snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb4snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 4)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 75;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 4)
-                        symb2.renderer.material = global::initscript.symb4spriteMaterial;
+                        symb2.renderer.material = initscript.symb4spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 4)
                     {
                         StartCoroutine(Aniw1p1());
@@ -1467,9 +1467,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // Five-cell total, 250.
                         GameState.newwin += 100;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 4)
-                            symb1.renderer.material = global::initscript.symb4spriteMaterial;
+                            symb1.renderer.material = initscript.symb4spriteMaterial;
                     }
                     else
                     {
@@ -1487,29 +1487,29 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 4 && walze4scr.valw4p3 == 0 && walze3scr.valw3p1 == 4)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symb4spriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symb4spriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symb4spriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symb4spriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 75;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb4spriteMaterial;
+                dumminfo.renderer.material = initscript.symb4spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb4snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb4snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 4)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 75;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 4)
-                        symb2.renderer.material = global::initscript.symb4spriteMaterial;
+                        symb2.renderer.material = initscript.symb4spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 4)
                     {
                         StartCoroutine(Aniw1p1());
@@ -1517,9 +1517,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // 250 over five cells.
                         GameState.newwin += 100;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 4)
-                            symb1.renderer.material = global::initscript.symb4spriteMaterial;
+                            symb1.renderer.material = initscript.symb4spriteMaterial;
                     }
                     else
                     {
@@ -1537,30 +1537,30 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 4 && walze4scr.valw4p3 == 0 && walze3scr.valw3p1 == 0)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symb4spriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symb4spriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                initscript.wline1 = 1;
                 // Pays 75 with a single symbol-4 cell among the first three.
                 GameState.newwin += 75;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb4spriteMaterial;
+                dumminfo.renderer.material = initscript.symb4spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb4snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb4snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 4)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 75;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 4)
-                        symb2.renderer.material = global::initscript.symb4spriteMaterial;
+                        symb2.renderer.material = initscript.symb4spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 4)
                     {
                         StartCoroutine(Aniw1p1());
@@ -1568,9 +1568,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // 75 + 75 + 100 = 250.
                         GameState.newwin += 100;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 4)
-                            symb1.renderer.material = global::initscript.symb4spriteMaterial;
+                            symb1.renderer.material = initscript.symb4spriteMaterial;
                     }
                     else
                     {
@@ -1588,29 +1588,29 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 0 && walze4scr.valw4p3 == 4 && walze3scr.valw3p1 == 4)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symb4spriteMaterial;
-                symb3.renderer.material = global::initscript.symb4spriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symb4spriteMaterial;
+                symb3.renderer.material = initscript.symb4spriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 75;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb4spriteMaterial;
+                dumminfo.renderer.material = initscript.symb4spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb4snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb4snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 4)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 75;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 4)
-                        symb2.renderer.material = global::initscript.symb4spriteMaterial;
+                        symb2.renderer.material = initscript.symb4spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 4)
                     {
                         StartCoroutine(Aniw1p1());
@@ -1618,9 +1618,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // 250 for the full line.
                         GameState.newwin += 100;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 4)
-                            symb1.renderer.material = global::initscript.symb4spriteMaterial;
+                            symb1.renderer.material = initscript.symb4spriteMaterial;
                     }
                     else
                     {
@@ -1638,29 +1638,29 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 0 && walze4scr.valw4p3 == 4 && walze3scr.valw3p1 == 0)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symb4spriteMaterial;
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symb4spriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 75;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb4spriteMaterial;
+                dumminfo.renderer.material = initscript.symb4spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb4snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb4snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 4)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 75;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 4)
-                        symb2.renderer.material = global::initscript.symb4spriteMaterial;
+                        symb2.renderer.material = initscript.symb4spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 4)
                     {
                         StartCoroutine(Aniw1p1());
@@ -1668,9 +1668,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // Five-cell total, 250.
                         GameState.newwin += 100;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 4)
-                            symb1.renderer.material = global::initscript.symb4spriteMaterial;
+                            symb1.renderer.material = initscript.symb4spriteMaterial;
                     }
                     else
                     {
@@ -1688,29 +1688,29 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 0 && walze4scr.valw4p3 == 0 && walze3scr.valw3p1 == 4)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symb4spriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symb4spriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 75;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb4spriteMaterial;
+                dumminfo.renderer.material = initscript.symb4spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb4snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb4snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 4)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 75;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 4)
-                        symb2.renderer.material = global::initscript.symb4spriteMaterial;
+                        symb2.renderer.material = initscript.symb4spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 4)
                     {
                         StartCoroutine(Aniw1p1());
@@ -1718,9 +1718,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // 75 + 75 + 100 = 250.
                         GameState.newwin += 100;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 4)
-                            symb1.renderer.material = global::initscript.symb4spriteMaterial;
+                            symb1.renderer.material = initscript.symb4spriteMaterial;
                     }
                     else
                     {
@@ -1738,24 +1738,24 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 0 && walze4scr.valw4p3 == 0 && walze3scr.valw3p1 == 0 && walze2scr.valw2p3 == 4)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 201;
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb2.renderer.material = global::initscript.symb4spriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 201;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                symb2.renderer.material = initscript.symb4spriteMaterial;
+                initscript.wline1 = 1;
                 // 75 + 75 = 150 in one step.
                 GameState.newwin += 150;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
                 StartCoroutine(Aniw2p1());
-                dumminfo.renderer.material = global::initscript.symb4spriteMaterial;
+                dumminfo.renderer.material = initscript.symb4spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
                 Line1Point2.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb4snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb4snd, Camera.main.transform.position, GameState.volume);
                 if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 4)
                 {
                     StartCoroutine(Aniw1p1());
@@ -1763,9 +1763,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                     // 150 + 100 = 250.
                     GameState.newwin += 100;
                     if (walze1scr.valw1p1 == 0)
-                        symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb1.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze1scr.valw1p1 == 4)
-                        symb1.renderer.material = global::initscript.symb4spriteMaterial;
+                        symb1.renderer.material = initscript.symb4spriteMaterial;
                 }
                 else
                 {
@@ -1782,20 +1782,20 @@ public partial class CoroutineBehaviour : MonoBehaviour
                 StartCoroutine(Aniw3p1());
                 StartCoroutine(Aniw2p1());
                 StartCoroutine(Aniw1p1());
-                dumminfo.renderer.material = global::initscript.symb4spriteMaterial;
+                dumminfo.renderer.material = initscript.symb4spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
                 Line1Point2.renderer.material = line1normMaterial;
                 Line1Point1.renderer.material = line1normMaterial;
-                global::initscript.linecheck = 201;
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb2.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb1.renderer.material = global::initscript.symb4spriteMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb4snd, Camera.main.transform.position, GameState.volume);
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 201;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                symb2.renderer.material = initscript.symbwildspriteMaterial;
+                symb1.renderer.material = initscript.symb4spriteMaterial;
+                AudioSource.PlayClipAtPoint(initscript.symb4snd, Camera.main.transform.position, GameState.volume);
+                initscript.wline1 = 1;
                 // 250 in one step, the five-cell total for symbol 4.
                 GameState.newwin += 250;
             }
@@ -1805,21 +1805,21 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 5 && walze4scr.valw4p3 == 5 && walze3scr.valw3p1 == 5)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symb5spriteMaterial;
-                symb4.renderer.material = global::initscript.symb5spriteMaterial;
-                symb3.renderer.material = global::initscript.symb5spriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symb5spriteMaterial;
+                symb4.renderer.material = initscript.symb5spriteMaterial;
+                symb3.renderer.material = initscript.symb5spriteMaterial;
+                initscript.wline1 = 1;
                 // Three-cell tier for symbol 5.
                 GameState.newwin += 36;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb5spriteMaterial;
+                dumminfo.renderer.material = initscript.symb5spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb5snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb5snd, Camera.main.transform.position, GameState.volume);
                 // Continuation needs a wild or symbol 5 on reel 2.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 5)
                 {
@@ -1828,9 +1828,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                     // 36 + 36 = 72 after four cells.
                     GameState.newwin += 36;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 5)
-                        symb2.renderer.material = global::initscript.symb5spriteMaterial;
+                        symb2.renderer.material = initscript.symb5spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 5)
                     {
                         StartCoroutine(Aniw1p1());
@@ -1838,9 +1838,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // 36 + 36 + 48 = 120 after five cells.
                         GameState.newwin += 48;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 5)
-                            symb1.renderer.material = global::initscript.symb5spriteMaterial;
+                            symb1.renderer.material = initscript.symb5spriteMaterial;
                     }
                     else
                     {
@@ -1859,29 +1859,29 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 5 && walze4scr.valw4p3 == 5 && walze3scr.valw3p1 == 0)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symb5spriteMaterial;
-                symb4.renderer.material = global::initscript.symb5spriteMaterial;
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symb5spriteMaterial;
+                symb4.renderer.material = initscript.symb5spriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 36;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb5spriteMaterial;
+                dumminfo.renderer.material = initscript.symb5spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb5snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb5snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 5)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 36;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 5)
-                        symb2.renderer.material = global::initscript.symb5spriteMaterial;
+                        symb2.renderer.material = initscript.symb5spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 5)
                     {
                         StartCoroutine(Aniw1p1());
@@ -1889,9 +1889,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // Five-cell total, 120.
                         GameState.newwin += 48;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 5)
-                            symb1.renderer.material = global::initscript.symb5spriteMaterial;
+                            symb1.renderer.material = initscript.symb5spriteMaterial;
                     }
                     else
                     {
@@ -1909,29 +1909,29 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 5 && walze4scr.valw4p3 == 0 && walze3scr.valw3p1 == 5)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symb5spriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symb5spriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symb5spriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symb5spriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 36;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb5spriteMaterial;
+                dumminfo.renderer.material = initscript.symb5spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb5snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb5snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 5)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 36;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 5)
-                        symb2.renderer.material = global::initscript.symb5spriteMaterial;
+                        symb2.renderer.material = initscript.symb5spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 5)
                     {
                         StartCoroutine(Aniw1p1());
@@ -1939,9 +1939,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // 120 over five cells.
                         GameState.newwin += 48;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 5)
-                            symb1.renderer.material = global::initscript.symb5spriteMaterial;
+                            symb1.renderer.material = initscript.symb5spriteMaterial;
                     }
                     else
                     {
@@ -1959,30 +1959,30 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 5 && walze4scr.valw4p3 == 0 && walze3scr.valw3p1 == 0)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symb5spriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symb5spriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                initscript.wline1 = 1;
                 // Still 36 with only one symbol-5 cell among the first three.
                 GameState.newwin += 36;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb5spriteMaterial;
+                dumminfo.renderer.material = initscript.symb5spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb5snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb5snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 5)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 36;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 5)
-                        symb2.renderer.material = global::initscript.symb5spriteMaterial;
+                        symb2.renderer.material = initscript.symb5spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 5)
                     {
                         StartCoroutine(Aniw1p1());
@@ -1990,9 +1990,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // 36 + 36 + 48 = 120.
                         GameState.newwin += 48;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 5)
-                            symb1.renderer.material = global::initscript.symb5spriteMaterial;
+                            symb1.renderer.material = initscript.symb5spriteMaterial;
                     }
                     else
                     {
@@ -2010,29 +2010,29 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 0 && walze4scr.valw4p3 == 5 && walze3scr.valw3p1 == 5)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symb5spriteMaterial;
-                symb3.renderer.material = global::initscript.symb5spriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symb5spriteMaterial;
+                symb3.renderer.material = initscript.symb5spriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 36;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb5spriteMaterial;
+                dumminfo.renderer.material = initscript.symb5spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb5snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb5snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 5)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 36;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 5)
-                        symb2.renderer.material = global::initscript.symb5spriteMaterial;
+                        symb2.renderer.material = initscript.symb5spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 5)
                     {
                         StartCoroutine(Aniw1p1());
@@ -2040,9 +2040,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // 120 for the full line.
                         GameState.newwin += 48;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 5)
-                            symb1.renderer.material = global::initscript.symb5spriteMaterial;
+                            symb1.renderer.material = initscript.symb5spriteMaterial;
                     }
                     else
                     {
@@ -2060,29 +2060,29 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 0 && walze4scr.valw4p3 == 5 && walze3scr.valw3p1 == 0)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symb5spriteMaterial;
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symb5spriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 36;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb5spriteMaterial;
+                dumminfo.renderer.material = initscript.symb5spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb5snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb5snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 5)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 36;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 5)
-                        symb2.renderer.material = global::initscript.symb5spriteMaterial;
+                        symb2.renderer.material = initscript.symb5spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 5)
                     {
                         StartCoroutine(Aniw1p1());
@@ -2090,9 +2090,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // Five-cell total, 120.
                         GameState.newwin += 48;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 5)
-                            symb1.renderer.material = global::initscript.symb5spriteMaterial;
+                            symb1.renderer.material = initscript.symb5spriteMaterial;
                     }
                     else
                     {
@@ -2110,29 +2110,29 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 0 && walze4scr.valw4p3 == 0 && walze3scr.valw3p1 == 5)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symb5spriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symb5spriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 36;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb5spriteMaterial;
+                dumminfo.renderer.material = initscript.symb5spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb5snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb5snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 5)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 36;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 5)
-                        symb2.renderer.material = global::initscript.symb5spriteMaterial;
+                        symb2.renderer.material = initscript.symb5spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 5)
                     {
                         StartCoroutine(Aniw1p1());
@@ -2140,9 +2140,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // 36 + 36 + 48 = 120.
                         GameState.newwin += 48;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 5)
-                            symb1.renderer.material = global::initscript.symb5spriteMaterial;
+                            symb1.renderer.material = initscript.symb5spriteMaterial;
                     }
                     else
                     {
@@ -2160,24 +2160,24 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 0 && walze4scr.valw4p3 == 0 && walze3scr.valw3p1 == 0 && walze2scr.valw2p3 == 5)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 201;
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb2.renderer.material = global::initscript.symb5spriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 201;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                symb2.renderer.material = initscript.symb5spriteMaterial;
+                initscript.wline1 = 1;
                 // 36 + 36 = 72 in one step.
                 GameState.newwin += 72;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
                 StartCoroutine(Aniw2p1());
-                dumminfo.renderer.material = global::initscript.symb5spriteMaterial;
+                dumminfo.renderer.material = initscript.symb5spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
                 Line1Point2.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb5snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb5snd, Camera.main.transform.position, GameState.volume);
                 if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 5)
                 {
                     StartCoroutine(Aniw1p1());
@@ -2185,9 +2185,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                     // 72 + 48 = 120.
                     GameState.newwin += 48;
                     if (walze1scr.valw1p1 == 0)
-                        symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb1.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze1scr.valw1p1 == 5)
-                        symb1.renderer.material = global::initscript.symb5spriteMaterial;
+                        symb1.renderer.material = initscript.symb5spriteMaterial;
                 }
                 else
                 {
@@ -2204,20 +2204,20 @@ public partial class CoroutineBehaviour : MonoBehaviour
                 StartCoroutine(Aniw3p1());
                 StartCoroutine(Aniw2p1());
                 StartCoroutine(Aniw1p1());
-                dumminfo.renderer.material = global::initscript.symb5spriteMaterial;
+                dumminfo.renderer.material = initscript.symb5spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
                 Line1Point2.renderer.material = line1normMaterial;
                 Line1Point1.renderer.material = line1normMaterial;
-                global::initscript.linecheck = 201;
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb2.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb1.renderer.material = global::initscript.symb5spriteMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb5snd, Camera.main.transform.position, GameState.volume);
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 201;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                symb2.renderer.material = initscript.symbwildspriteMaterial;
+                symb1.renderer.material = initscript.symb5spriteMaterial;
+                AudioSource.PlayClipAtPoint(initscript.symb5snd, Camera.main.transform.position, GameState.volume);
+                initscript.wline1 = 1;
                 // 120 in one step, the five-cell total for symbol 5.
                 GameState.newwin += 120;
             }
@@ -2227,21 +2227,21 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 6 && walze4scr.valw4p3 == 6 && walze3scr.valw3p1 == 6)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symb6spriteMaterial;
-                symb4.renderer.material = global::initscript.symb6spriteMaterial;
-                symb3.renderer.material = global::initscript.symb6spriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symb6spriteMaterial;
+                symb4.renderer.material = initscript.symb6spriteMaterial;
+                symb3.renderer.material = initscript.symb6spriteMaterial;
+                initscript.wline1 = 1;
                 // Three-cell tier for symbol 6.
                 GameState.newwin += 30;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb6spriteMaterial;
+                dumminfo.renderer.material = initscript.symb6spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb6snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb6snd, Camera.main.transform.position, GameState.volume);
                 // Continuation needs a wild or symbol 6 on reel 2.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 6)
                 {
@@ -2250,9 +2250,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                     // 30 + 30 = 60 after four cells.
                     GameState.newwin += 30;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 6)
-                        symb2.renderer.material = global::initscript.symb6spriteMaterial;
+                        symb2.renderer.material = initscript.symb6spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 6)
                     {
                         StartCoroutine(Aniw1p1());
@@ -2260,9 +2260,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // 30 + 30 + 40 = 100 after five cells.
                         GameState.newwin += 40;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 6)
-                            symb1.renderer.material = global::initscript.symb6spriteMaterial;
+                            symb1.renderer.material = initscript.symb6spriteMaterial;
                     }
                     else
                     {
@@ -2281,29 +2281,29 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 6 && walze4scr.valw4p3 == 6 && walze3scr.valw3p1 == 0)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symb6spriteMaterial;
-                symb4.renderer.material = global::initscript.symb6spriteMaterial;
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symb6spriteMaterial;
+                symb4.renderer.material = initscript.symb6spriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 30;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb6spriteMaterial;
+                dumminfo.renderer.material = initscript.symb6spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb6snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb6snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 6)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 30;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 6)
-                        symb2.renderer.material = global::initscript.symb6spriteMaterial;
+                        symb2.renderer.material = initscript.symb6spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 6)
                     {
                         StartCoroutine(Aniw1p1());
@@ -2311,9 +2311,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // Five-cell total, 100.
                         GameState.newwin += 40;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 6)
-                            symb1.renderer.material = global::initscript.symb6spriteMaterial;
+                            symb1.renderer.material = initscript.symb6spriteMaterial;
                     }
                     else
                     {
@@ -2331,29 +2331,29 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 6 && walze4scr.valw4p3 == 0 && walze3scr.valw3p1 == 6)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symb6spriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symb6spriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symb6spriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symb6spriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 30;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb6spriteMaterial;
+                dumminfo.renderer.material = initscript.symb6spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb6snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb6snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 6)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 30;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 6)
-                        symb2.renderer.material = global::initscript.symb6spriteMaterial;
+                        symb2.renderer.material = initscript.symb6spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 6)
                     {
                         StartCoroutine(Aniw1p1());
@@ -2361,9 +2361,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // 100 over five cells.
                         GameState.newwin += 40;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 6)
-                            symb1.renderer.material = global::initscript.symb6spriteMaterial;
+                            symb1.renderer.material = initscript.symb6spriteMaterial;
                     }
                     else
                     {
@@ -2381,29 +2381,29 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 6 && walze4scr.valw4p3 == 0 && walze3scr.valw3p1 == 0)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symb6spriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symb6spriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 30;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb6spriteMaterial;
+                dumminfo.renderer.material = initscript.symb6spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb6snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb6snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 6)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 30;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 6)
-                        symb2.renderer.material = global::initscript.symb6spriteMaterial;
+                        symb2.renderer.material = initscript.symb6spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 6)
                     {
                         StartCoroutine(Aniw1p1());
@@ -2411,9 +2411,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // 30 + 30 + 40 = 100.
                         GameState.newwin += 40;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 6)
-                            symb1.renderer.material = global::initscript.symb6spriteMaterial;
+                            symb1.renderer.material = initscript.symb6spriteMaterial;
                     }
                     else
                     {
@@ -2431,29 +2431,29 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 0 && walze4scr.valw4p3 == 6 && walze3scr.valw3p1 == 6)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symb6spriteMaterial;
-                symb3.renderer.material = global::initscript.symb6spriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symb6spriteMaterial;
+                symb3.renderer.material = initscript.symb6spriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 30;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb6spriteMaterial;
+                dumminfo.renderer.material = initscript.symb6spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb6snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb6snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 6)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 30;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 6)
-                        symb2.renderer.material = global::initscript.symb6spriteMaterial;
+                        symb2.renderer.material = initscript.symb6spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 6)
                     {
                         StartCoroutine(Aniw1p1());
@@ -2461,9 +2461,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // 100 for the full line.
                         GameState.newwin += 40;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 6)
-                            symb1.renderer.material = global::initscript.symb6spriteMaterial;
+                            symb1.renderer.material = initscript.symb6spriteMaterial;
                     }
                     else
                     {
@@ -2481,29 +2481,29 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 0 && walze4scr.valw4p3 == 6 && walze3scr.valw3p1 == 0)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symb6spriteMaterial;
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symb6spriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 30;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb6spriteMaterial;
+                dumminfo.renderer.material = initscript.symb6spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb6snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb6snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 6)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 30;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 6)
-                        symb2.renderer.material = global::initscript.symb6spriteMaterial;
+                        symb2.renderer.material = initscript.symb6spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 6)
                     {
                         StartCoroutine(Aniw1p1());
@@ -2511,9 +2511,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // Five-cell total, 100.
                         GameState.newwin += 40;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 6)
-                            symb1.renderer.material = global::initscript.symb6spriteMaterial;
+                            symb1.renderer.material = initscript.symb6spriteMaterial;
                     }
                     else
                     {
@@ -2531,29 +2531,29 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 0 && walze4scr.valw4p3 == 0 && walze3scr.valw3p1 == 6)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symb6spriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symb6spriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 30;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb6spriteMaterial;
+                dumminfo.renderer.material = initscript.symb6spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb6snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb6snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 6)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 30;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 6)
-                        symb2.renderer.material = global::initscript.symb6spriteMaterial;
+                        symb2.renderer.material = initscript.symb6spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 6)
                     {
                         StartCoroutine(Aniw1p1());
@@ -2561,9 +2561,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // 30 + 30 + 40 = 100.
                         GameState.newwin += 40;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 6)
-                            symb1.renderer.material = global::initscript.symb6spriteMaterial;
+                            symb1.renderer.material = initscript.symb6spriteMaterial;
                     }
                     else
                     {
@@ -2581,24 +2581,24 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 0 && walze4scr.valw4p3 == 0 && walze3scr.valw3p1 == 0 && walze2scr.valw2p3 == 6)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 201;
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb2.renderer.material = global::initscript.symb6spriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 201;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                symb2.renderer.material = initscript.symb6spriteMaterial;
+                initscript.wline1 = 1;
                 // 30 + 30 = 60 in one step.
                 GameState.newwin += 60;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
                 StartCoroutine(Aniw2p1());
-                dumminfo.renderer.material = global::initscript.symb6spriteMaterial;
+                dumminfo.renderer.material = initscript.symb6spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
                 Line1Point2.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb6snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb6snd, Camera.main.transform.position, GameState.volume);
                 if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 6)
                 {
                     StartCoroutine(Aniw1p1());
@@ -2606,9 +2606,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                     // 60 + 40 = 100.
                     GameState.newwin += 40;
                     if (walze1scr.valw1p1 == 0)
-                        symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb1.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze1scr.valw1p1 == 6)
-                        symb1.renderer.material = global::initscript.symb6spriteMaterial;
+                        symb1.renderer.material = initscript.symb6spriteMaterial;
                 }
                 else
                 {
@@ -2625,20 +2625,20 @@ public partial class CoroutineBehaviour : MonoBehaviour
                 StartCoroutine(Aniw3p1());
                 StartCoroutine(Aniw2p1());
                 StartCoroutine(Aniw1p1());
-                dumminfo.renderer.material = global::initscript.symb6spriteMaterial;
+                dumminfo.renderer.material = initscript.symb6spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
                 Line1Point2.renderer.material = line1normMaterial;
                 Line1Point1.renderer.material = line1normMaterial;
-                global::initscript.linecheck = 201;
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb2.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb1.renderer.material = global::initscript.symb6spriteMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb6snd, Camera.main.transform.position, GameState.volume);
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 201;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                symb2.renderer.material = initscript.symbwildspriteMaterial;
+                symb1.renderer.material = initscript.symb6spriteMaterial;
+                AudioSource.PlayClipAtPoint(initscript.symb6snd, Camera.main.transform.position, GameState.volume);
+                initscript.wline1 = 1;
                 // 100 in one step, the five-cell total for symbol 6.
                 GameState.newwin += 100;
             }
@@ -2648,21 +2648,21 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 7 && walze4scr.valw4p3 == 7 && walze3scr.valw3p1 == 7)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symb7spriteMaterial;
-                symb4.renderer.material = global::initscript.symb7spriteMaterial;
-                symb3.renderer.material = global::initscript.symb7spriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symb7spriteMaterial;
+                symb4.renderer.material = initscript.symb7spriteMaterial;
+                symb3.renderer.material = initscript.symb7spriteMaterial;
+                initscript.wline1 = 1;
                 // Three-cell tier for symbol 7.
                 GameState.newwin += 30;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb7spriteMaterial;
+                dumminfo.renderer.material = initscript.symb7spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb7snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb7snd, Camera.main.transform.position, GameState.volume);
                 // Continuation needs a wild or symbol 7 on reel 2.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 7)
                 {
@@ -2670,9 +2670,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 30;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 7)
-                        symb2.renderer.material = global::initscript.symb7spriteMaterial;
+                        symb2.renderer.material = initscript.symb7spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 7)
                     {
                         StartCoroutine(Aniw1p1());
@@ -2680,9 +2680,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // 30 + 30 + 40 = 100 after five cells.
                         GameState.newwin += 40;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 7)
-                            symb1.renderer.material = global::initscript.symb7spriteMaterial;
+                            symb1.renderer.material = initscript.symb7spriteMaterial;
                     }
                     else
                     {
@@ -2700,29 +2700,29 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 7 && walze4scr.valw4p3 == 7 && walze3scr.valw3p1 == 0)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symb7spriteMaterial;
-                symb4.renderer.material = global::initscript.symb7spriteMaterial;
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symb7spriteMaterial;
+                symb4.renderer.material = initscript.symb7spriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 30;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb7spriteMaterial;
+                dumminfo.renderer.material = initscript.symb7spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb7snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb7snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 7)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 30;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 7)
-                        symb2.renderer.material = global::initscript.symb7spriteMaterial;
+                        symb2.renderer.material = initscript.symb7spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 7)
                     {
                         StartCoroutine(Aniw1p1());
@@ -2730,9 +2730,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // Five-cell total, 100.
                         GameState.newwin += 40;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 7)
-                            symb1.renderer.material = global::initscript.symb7spriteMaterial;
+                            symb1.renderer.material = initscript.symb7spriteMaterial;
                     }
                     else
                     {
@@ -2750,29 +2750,29 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 7 && walze4scr.valw4p3 == 0 && walze3scr.valw3p1 == 7)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symb7spriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symb7spriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symb7spriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symb7spriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 30;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb7spriteMaterial;
+                dumminfo.renderer.material = initscript.symb7spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb7snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb7snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 7)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 30;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 7)
-                        symb2.renderer.material = global::initscript.symb7spriteMaterial;
+                        symb2.renderer.material = initscript.symb7spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 7)
                     {
                         StartCoroutine(Aniw1p1());
@@ -2780,9 +2780,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // 100 over five cells.
                         GameState.newwin += 40;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 7)
-                            symb1.renderer.material = global::initscript.symb7spriteMaterial;
+                            symb1.renderer.material = initscript.symb7spriteMaterial;
                     }
                     else
                     {
@@ -2800,29 +2800,29 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 7 && walze4scr.valw4p3 == 0 && walze3scr.valw3p1 == 0)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symb7spriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symb7spriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 30;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb7spriteMaterial;
+                dumminfo.renderer.material = initscript.symb7spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb7snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb7snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 7)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 30;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 7)
-                        symb2.renderer.material = global::initscript.symb7spriteMaterial;
+                        symb2.renderer.material = initscript.symb7spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 7)
                     {
                         StartCoroutine(Aniw1p1());
@@ -2830,9 +2830,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // 30 + 30 + 40 = 100.
                         GameState.newwin += 40;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 7)
-                            symb1.renderer.material = global::initscript.symb7spriteMaterial;
+                            symb1.renderer.material = initscript.symb7spriteMaterial;
                     }
                     else
                     {
@@ -2850,29 +2850,29 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 0 && walze4scr.valw4p3 == 7 && walze3scr.valw3p1 == 7)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symb7spriteMaterial;
-                symb3.renderer.material = global::initscript.symb7spriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symb7spriteMaterial;
+                symb3.renderer.material = initscript.symb7spriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 30;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb7spriteMaterial;
+                dumminfo.renderer.material = initscript.symb7spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb7snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb7snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 7)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 30;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 7)
-                        symb2.renderer.material = global::initscript.symb7spriteMaterial;
+                        symb2.renderer.material = initscript.symb7spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 7)
                     {
                         StartCoroutine(Aniw1p1());
@@ -2880,9 +2880,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // 100 for the full line.
                         GameState.newwin += 40;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 7)
-                            symb1.renderer.material = global::initscript.symb7spriteMaterial;
+                            symb1.renderer.material = initscript.symb7spriteMaterial;
                     }
                     else
                     {
@@ -2900,29 +2900,29 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 0 && walze4scr.valw4p3 == 7 && walze3scr.valw3p1 == 0)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symb7spriteMaterial;
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symb7spriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 30;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb7spriteMaterial;
+                dumminfo.renderer.material = initscript.symb7spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb7snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb7snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 7)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 30;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 7)
-                        symb2.renderer.material = global::initscript.symb7spriteMaterial;
+                        symb2.renderer.material = initscript.symb7spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 7)
                     {
                         StartCoroutine(Aniw1p1());
@@ -2930,9 +2930,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // Five-cell total, 100.
                         GameState.newwin += 40;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 7)
-                            symb1.renderer.material = global::initscript.symb7spriteMaterial;
+                            symb1.renderer.material = initscript.symb7spriteMaterial;
                     }
                     else
                     {
@@ -2950,29 +2950,29 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 0 && walze4scr.valw4p3 == 0 && walze3scr.valw3p1 == 7)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symb7spriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symb7spriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 30;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb7spriteMaterial;
+                dumminfo.renderer.material = initscript.symb7spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb7snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb7snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 7)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 30;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 7)
-                        symb2.renderer.material = global::initscript.symb7spriteMaterial;
+                        symb2.renderer.material = initscript.symb7spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 7)
                     {
                         StartCoroutine(Aniw1p1());
@@ -2980,9 +2980,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // 30 + 30 + 40 = 100.
                         GameState.newwin += 40;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 7)
-                            symb1.renderer.material = global::initscript.symb7spriteMaterial;
+                            symb1.renderer.material = initscript.symb7spriteMaterial;
                     }
                     else
                     {
@@ -3000,24 +3000,24 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 0 && walze4scr.valw4p3 == 0 && walze3scr.valw3p1 == 0 && walze2scr.valw2p3 == 7)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 201;
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb2.renderer.material = global::initscript.symb7spriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 201;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                symb2.renderer.material = initscript.symb7spriteMaterial;
+                initscript.wline1 = 1;
                 // 30 + 30 = 60 in one step.
                 GameState.newwin += 60;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
                 StartCoroutine(Aniw2p1());
-                dumminfo.renderer.material = global::initscript.symb7spriteMaterial;
+                dumminfo.renderer.material = initscript.symb7spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
                 Line1Point2.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb7snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb7snd, Camera.main.transform.position, GameState.volume);
                 if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 7)
                 {
                     StartCoroutine(Aniw1p1());
@@ -3025,9 +3025,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                     // 60 + 40 = 100.
                     GameState.newwin += 40;
                     if (walze1scr.valw1p1 == 0)
-                        symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb1.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze1scr.valw1p1 == 7)
-                        symb1.renderer.material = global::initscript.symb7spriteMaterial;
+                        symb1.renderer.material = initscript.symb7spriteMaterial;
                 }
                 else
                 {
@@ -3044,20 +3044,20 @@ public partial class CoroutineBehaviour : MonoBehaviour
                 StartCoroutine(Aniw3p1());
                 StartCoroutine(Aniw2p1());
                 StartCoroutine(Aniw1p1());
-                dumminfo.renderer.material = global::initscript.symb7spriteMaterial;
+                dumminfo.renderer.material = initscript.symb7spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
                 Line1Point2.renderer.material = line1normMaterial;
                 Line1Point1.renderer.material = line1normMaterial;
-                global::initscript.linecheck = 201;
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb2.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb1.renderer.material = global::initscript.symb7spriteMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb7snd, Camera.main.transform.position, GameState.volume);
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 201;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                symb2.renderer.material = initscript.symbwildspriteMaterial;
+                symb1.renderer.material = initscript.symb7spriteMaterial;
+                AudioSource.PlayClipAtPoint(initscript.symb7snd, Camera.main.transform.position, GameState.volume);
+                initscript.wline1 = 1;
                 // 100 in one step, the five-cell total for symbol 7.
                 GameState.newwin += 100;
             }
@@ -3067,21 +3067,21 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 8 && walze4scr.valw4p3 == 8 && walze3scr.valw3p1 == 8)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symb8spriteMaterial;
-                symb4.renderer.material = global::initscript.symb8spriteMaterial;
-                symb3.renderer.material = global::initscript.symb8spriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symb8spriteMaterial;
+                symb4.renderer.material = initscript.symb8spriteMaterial;
+                symb3.renderer.material = initscript.symb8spriteMaterial;
+                initscript.wline1 = 1;
                 // Three-cell tier for symbol 8.
                 GameState.newwin += 30;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb8spriteMaterial;
+                dumminfo.renderer.material = initscript.symb8spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb8snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb8snd, Camera.main.transform.position, GameState.volume);
                 // Continuation needs a wild or symbol 8 on reel 2.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 8)
                 {
@@ -3089,9 +3089,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 30;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 8)
-                        symb2.renderer.material = global::initscript.symb8spriteMaterial;
+                        symb2.renderer.material = initscript.symb8spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 8)
                     {
                         StartCoroutine(Aniw1p1());
@@ -3099,9 +3099,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // 30 + 30 + 40 = 100 after five cells.
                         GameState.newwin += 40;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 8)
-                            symb1.renderer.material = global::initscript.symb8spriteMaterial;
+                            symb1.renderer.material = initscript.symb8spriteMaterial;
                     }
                     else
                     {
@@ -3119,29 +3119,29 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 8 && walze4scr.valw4p3 == 8 && walze3scr.valw3p1 == 0)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symb8spriteMaterial;
-                symb4.renderer.material = global::initscript.symb8spriteMaterial;
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symb8spriteMaterial;
+                symb4.renderer.material = initscript.symb8spriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 30;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb8spriteMaterial;
+                dumminfo.renderer.material = initscript.symb8spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb8snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb8snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 8)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 30;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 8)
-                        symb2.renderer.material = global::initscript.symb8spriteMaterial;
+                        symb2.renderer.material = initscript.symb8spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 8)
                     {
                         StartCoroutine(Aniw1p1());
@@ -3149,9 +3149,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // Five-cell total, 100.
                         GameState.newwin += 40;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 8)
-                            symb1.renderer.material = global::initscript.symb8spriteMaterial;
+                            symb1.renderer.material = initscript.symb8spriteMaterial;
                     }
                     else
                     {
@@ -3169,29 +3169,29 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 8 && walze4scr.valw4p3 == 0 && walze3scr.valw3p1 == 8)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symb8spriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symb8spriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symb8spriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symb8spriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 30;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb8spriteMaterial;
+                dumminfo.renderer.material = initscript.symb8spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb8snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb8snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 8)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 30;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 8)
-                        symb2.renderer.material = global::initscript.symb8spriteMaterial;
+                        symb2.renderer.material = initscript.symb8spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 8)
                     {
                         StartCoroutine(Aniw1p1());
@@ -3199,9 +3199,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // 100 over five cells.
                         GameState.newwin += 40;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 8)
-                            symb1.renderer.material = global::initscript.symb8spriteMaterial;
+                            symb1.renderer.material = initscript.symb8spriteMaterial;
                     }
                     else
                     {
@@ -3219,29 +3219,29 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 8 && walze4scr.valw4p3 == 0 && walze3scr.valw3p1 == 0)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symb8spriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symb8spriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 30;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb8spriteMaterial;
+                dumminfo.renderer.material = initscript.symb8spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb8snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb8snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 8)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 30;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 8)
-                        symb2.renderer.material = global::initscript.symb8spriteMaterial;
+                        symb2.renderer.material = initscript.symb8spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 8)
                     {
                         StartCoroutine(Aniw1p1());
@@ -3249,9 +3249,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // 30 + 30 + 40 = 100.
                         GameState.newwin += 40;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 8)
-                            symb1.renderer.material = global::initscript.symb8spriteMaterial;
+                            symb1.renderer.material = initscript.symb8spriteMaterial;
                     }
                     else
                     {
@@ -3269,29 +3269,29 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 0 && walze4scr.valw4p3 == 8 && walze3scr.valw3p1 == 8)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symb8spriteMaterial;
-                symb3.renderer.material = global::initscript.symb8spriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symb8spriteMaterial;
+                symb3.renderer.material = initscript.symb8spriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 30;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb8spriteMaterial;
+                dumminfo.renderer.material = initscript.symb8spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb8snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb8snd, Camera.main.transform.position, GameState.volume);
                 // A wild or symbol 8 on reel 2 adds the four-cell tier.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 8)
                 {
                     StartCoroutine(Aniw2p1());
                     GameState.newwin += 30;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 8)
-                        symb2.renderer.material = global::initscript.symb8spriteMaterial;
+                        symb2.renderer.material = initscript.symb8spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 8)
                     {
                         StartCoroutine(Aniw1p1());
@@ -3299,9 +3299,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // 100 for the full line.
                         GameState.newwin += 40;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 8)
-                            symb1.renderer.material = global::initscript.symb8spriteMaterial;
+                            symb1.renderer.material = initscript.symb8spriteMaterial;
                     }
                     else
                     {
@@ -3319,29 +3319,29 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 0 && walze4scr.valw4p3 == 8 && walze3scr.valw3p1 == 0)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symb8spriteMaterial;
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symb8spriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 30;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb8spriteMaterial;
+                dumminfo.renderer.material = initscript.symb8spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb8snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb8snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 8)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 30;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 8)
-                        symb2.renderer.material = global::initscript.symb8spriteMaterial;
+                        symb2.renderer.material = initscript.symb8spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 8)
                     {
                         StartCoroutine(Aniw1p1());
@@ -3349,9 +3349,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // Five-cell total, 100.
                         GameState.newwin += 40;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 8)
-                            symb1.renderer.material = global::initscript.symb8spriteMaterial;
+                            symb1.renderer.material = initscript.symb8spriteMaterial;
                     }
                     else
                     {
@@ -3369,29 +3369,29 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 0 && walze4scr.valw4p3 == 0 && walze3scr.valw3p1 == 8)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 2;
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symb8spriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symb8spriteMaterial;
+                initscript.wline1 = 1;
                 GameState.newwin += 30;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
-                dumminfo.renderer.material = global::initscript.symb8spriteMaterial;
+                dumminfo.renderer.material = initscript.symb8spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb8snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb8snd, Camera.main.transform.position, GameState.volume);
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 8)
                 {
                     StartCoroutine(Aniw2p1());
                     Line1Point2.renderer.material = line1normMaterial;
                     GameState.newwin += 30;
                     if (walze2scr.valw2p3 == 0)
-                        symb2.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze2scr.valw2p3 == 8)
-                        symb2.renderer.material = global::initscript.symb8spriteMaterial;
+                        symb2.renderer.material = initscript.symb8spriteMaterial;
                     if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 8)
                     {
                         StartCoroutine(Aniw1p1());
@@ -3399,9 +3399,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                         // 30 + 30 + 40 = 100.
                         GameState.newwin += 40;
                         if (walze1scr.valw1p1 == 0)
-                            symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
                         if (walze1scr.valw1p1 == 8)
-                            symb1.renderer.material = global::initscript.symb8spriteMaterial;
+                            symb1.renderer.material = initscript.symb8spriteMaterial;
                     }
                     else
                     {
@@ -3419,24 +3419,24 @@ public partial class CoroutineBehaviour : MonoBehaviour
             if (walze5scr.valw5p1 == 0 && walze4scr.valw4p3 == 0 && walze3scr.valw3p1 == 0 && walze2scr.valw2p3 == 8)
             {
                 StartCoroutine(blinkwl01p1());
-                global::initscript.linecheck = 201;
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb2.renderer.material = global::initscript.symb8spriteMaterial;
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 201;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                symb2.renderer.material = initscript.symb8spriteMaterial;
+                initscript.wline1 = 1;
                 // 30 + 30 = 60 in one step.
                 GameState.newwin += 60;
                 StartCoroutine(Aniw5p1());
                 StartCoroutine(Aniw4p1());
                 StartCoroutine(Aniw3p1());
                 StartCoroutine(Aniw2p1());
-                dumminfo.renderer.material = global::initscript.symb8spriteMaterial;
+                dumminfo.renderer.material = initscript.symb8spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
                 Line1Point2.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb8snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb8snd, Camera.main.transform.position, GameState.volume);
                 if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 8)
                 {
                     StartCoroutine(Aniw1p1());
@@ -3444,9 +3444,9 @@ public partial class CoroutineBehaviour : MonoBehaviour
                     // 60 + 40 = 100.
                     GameState.newwin += 40;
                     if (walze1scr.valw1p1 == 0)
-                        symb1.renderer.material = global::initscript.symbwildspriteMaterial;
+                        symb1.renderer.material = initscript.symbwildspriteMaterial;
                     if (walze1scr.valw1p1 == 8)
-                        symb1.renderer.material = global::initscript.symb8spriteMaterial;
+                        symb1.renderer.material = initscript.symb8spriteMaterial;
                 }
                 else
                 {
@@ -3463,20 +3463,20 @@ public partial class CoroutineBehaviour : MonoBehaviour
                 StartCoroutine(Aniw3p1());
                 StartCoroutine(Aniw2p1());
                 StartCoroutine(Aniw1p1());
-                dumminfo.renderer.material = global::initscript.symb8spriteMaterial;
+                dumminfo.renderer.material = initscript.symb8spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
                 Line1Point2.renderer.material = line1normMaterial;
                 Line1Point1.renderer.material = line1normMaterial;
-                global::initscript.linecheck = 201;
-                symb5.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb4.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb3.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb2.renderer.material = global::initscript.symbwildspriteMaterial;
-                symb1.renderer.material = global::initscript.symb8spriteMaterial;
-                AudioSource.PlayClipAtPoint(global::initscript.symb8snd, Camera.main.transform.position, GameState.volume);
-                global::initscript.wline1 = 1;
+                initscript.linecheck = 201;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                symb2.renderer.material = initscript.symbwildspriteMaterial;
+                symb1.renderer.material = initscript.symb8spriteMaterial;
+                AudioSource.PlayClipAtPoint(initscript.symb8snd, Camera.main.transform.position, GameState.volume);
+                initscript.wline1 = 1;
                 // 100 in one step, the five-cell total for symbol 8.
                 GameState.newwin += 100;
             }
@@ -3489,15 +3489,15 @@ public partial class CoroutineBehaviour : MonoBehaviour
                 StartCoroutine(blinkwl01p1());
                 // This block sets 2, while the blocks led by three or four wilds set 201. Any
                 // reader of linecheck sees this win in the same class as symbol-led wins.
-                global::initscript.linecheck = 2;
+                initscript.linecheck = 2;
                 // All five cells use symb0spriteMaterial, not the symbwildspriteMaterial given to
                 // wild cells in every other block.
-                symb5.renderer.material = global::initscript.symb0spriteMaterial;
-                symb4.renderer.material = global::initscript.symb0spriteMaterial;
-                symb3.renderer.material = global::initscript.symb0spriteMaterial;
-                symb2.renderer.material = global::initscript.symb0spriteMaterial;
-                symb1.renderer.material = global::initscript.symb0spriteMaterial;
-                global::initscript.wline1 = 1;
+                symb5.renderer.material = initscript.symb0spriteMaterial;
+                symb4.renderer.material = initscript.symb0spriteMaterial;
+                symb3.renderer.material = initscript.symb0spriteMaterial;
+                symb2.renderer.material = initscript.symb0spriteMaterial;
+                symb1.renderer.material = initscript.symb0spriteMaterial;
+                initscript.wline1 = 1;
                 // 2000 in one step. No tier is added later, since there is no further cell to
                 // test.
                 GameState.newwin += 2000;
@@ -3506,14 +3506,14 @@ public partial class CoroutineBehaviour : MonoBehaviour
                 StartCoroutine(Aniw3p1());
                 StartCoroutine(Aniw2p1());
                 StartCoroutine(Aniw1p1());
-                dumminfo.renderer.material = global::initscript.symb0spriteMaterial;
+                dumminfo.renderer.material = initscript.symb0spriteMaterial;
                 Line1Point5.renderer.material = line1normMaterial;
                 Line1Point4.renderer.material = line1normMaterial;
                 Line1Point3.renderer.material = line1normMaterial;
                 Line1Point2.renderer.material = line1normMaterial;
                 Line1Point1.renderer.material = line1normMaterial;
                 // symb0snd is used only for this combination.
-                AudioSource.PlayClipAtPoint(global::initscript.symb0snd, Camera.main.transform.position, GameState.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb0snd, Camera.main.transform.position, GameState.volume);
             }
         }
         else
@@ -3527,7 +3527,7 @@ public partial class CoroutineBehaviour : MonoBehaviour
 
         // Still 2000 only if no block matched or helpaktiv was nonzero. Any win on this line skips
         // this call.
-        if (global::initscript.linecheck == 2000)
+        if (initscript.linecheck == 2000)
             checksymb0l19rtl();
         // newwin was reset at the top, and only the single matching block added to it. Every block
         // adds a positive amount, so winpres() runs exactly when this line won and is skipped on

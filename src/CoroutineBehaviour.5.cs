@@ -505,11 +505,11 @@ public partial class CoroutineBehaviour : MonoBehaviour
         [Serializable]
         internal sealed partial class WinLineSequenceEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
         {
-            internal CoroutineBehaviour Owner;
+            internal CoroutineBehaviour SlotMachine3;
 
             public WinLineSequenceEnumerator(CoroutineBehaviour self_)
             {
-                Owner = self_;
+                SlotMachine3 = self_;
             }
         }
     }

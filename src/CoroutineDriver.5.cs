@@ -462,6 +462,7 @@ public partial class CoroutineDriver : MonoBehaviour
 		}
 	}
 
+#if false
 	[Serializable]
 	internal sealed partial class WinLineGenerator : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
 	{
@@ -488,4 +489,5 @@ public partial class CoroutineDriver : MonoBehaviour
 			}
 		}
 	}
+#endif
 }

@@ -528,11 +528,11 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
         [Serializable]
         internal sealed partial class WinLineEnumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
         {
-            internal CoroutineHost owner;
+            internal CoroutineHost SlotMachine5;
 
             public WinLineEnumerator(CoroutineHost self_)
             {
-                owner = self_;
+                SlotMachine5 = self_;
             }
         }
     }

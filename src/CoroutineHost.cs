@@ -145,8 +145,6 @@ public partial class CoroutineHost : MonoBehaviour
         float movey = 0.2f;
         symb3.renderer.material.SetTextureOffset("_MainTex", offset);
         symb3.renderer.material.SetTextureScale("_MainTex", size);
-        GameState.newwin *= GameState.Bet;
-        GameState.credit += GameState.newwin;
         while (steps < 39)
         {
             posx += movex;

@@ -3,7 +3,7 @@ using System.Collections;
 
 public partial class CoroutineHost2 : MonoBehaviour
 {
-	public override void Main()
+	public virtual void Main()
 	{
 	  Line1Position5.renderer.material = line1defMaterial;
 	  Line1Position4.renderer.material = line1defMaterial;
@@ -511,11 +511,11 @@ public partial class CoroutineHost2 : MonoBehaviour
 		[System.Serializable]
 		internal sealed partial class LineWinEnumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
 		{
-			internal CoroutineHost2 owner;
+			internal CoroutineHost2 ReelBoard;
 			
 			public LineWinEnumerator(CoroutineHost2 self_)
 			{
-				owner = self_;
+				ReelBoard = self_;
 			}
 		}
 	}

@@ -25,17 +25,14 @@ public partial class CoroutineHost3 : UnityEngine.MonoBehaviour
 			// and the hand-off at the end tests for exactly 2000. A reel value outside 0 to 8
 			// matches no block and leaves it at 2000.
 			initscript.linecheck = 2000;
-			// From here on every case is its own if, not an else-if. One spin can satisfy several
-			// of them. Each matching block adds its amount to newwin and starts the blink and
-			// animation coroutines again. The block that runs last leaves its materials on symb1
-			// to symb5, dumminfo and the segments, so reordering blocks changes what is shown.
+			// From here on every case is its own if, not an else-if, but at most one of them can
+			// match, so newwin gets one total or nothing.
 			// This first case is symbol 1 with no wild in positions 1 to 3: 300 for three, 600 for
 			// four (300 + 300), 1000 for five (600 + 400).
 			if ( walze1scr.valw1p2 == 1 && walze2scr.valw2p3 == 1 && walze3scr.valw3p1 == 1 ) 
 			{
 				// blinkwl01p1 and the Aniw coroutines are started, not awaited, and run alongside
-				// the rest of this method. A spin matched by several blocks starts each of them
-				// more than once.
+				// the rest of this method.
 				StartCoroutine_Auto ( blinkwl01p1 (  ) ); 
 				// 2 marks a win whose symbol is known within positions 1 to 3. The wild-led four
 				// and five cases use 201 instead. Any value other than 2000 stops the hand-off at
@@ -375,58 +372,10 @@ public partial class CoroutineHost3 : UnityEngine.MonoBehaviour
 					Line1Point5 . renderer . material = line1inMaterial;
 				}
 			}
-			// All of positions 1 to 3 are wild. This is paid as a symbol 1 run, with symbol 1's
-			// info sprite and sound; no other symbol has a three-wild case. When position 4 holds
-			// symbol 2 to 8, this block still adds 300 and dims segments 4 and 5. That symbol's
-			// wild-led four case further down then also matches, adds its own amount and lights
-			// segment 4 again.
-			if ( walze1scr.valw1p2 == 0 && walze2scr.valw2p3 == 0 && walze3scr.valw3p1 == 0 ) 
-			{
-				StartCoroutine_Auto ( blinkwl01p1 (  ) ); 
-				initscript.linecheck = 2;
-				symb1 . renderer . material = initscript.symbwildspriteMaterial;
-				symb2 . renderer . material = initscript.symbwildspriteMaterial;
-				symb3 . renderer . material = initscript.symbwildspriteMaterial;
-				initscript.wline1 = 1;
-				GameState.newwin = GameState.newwin + 300;
-				StartCoroutine_Auto ( Aniw1p1 (  ) ); 
-				StartCoroutine_Auto ( Aniw2p1 (  ) ); 
-				StartCoroutine_Auto ( Aniw3p1 (  ) ); 
-				dumminfo . renderer . material = initscript.symb1spriteMaterial;
-				Line1Point1 . renderer . material = line1normMaterial;
-				Line1Point2 . renderer . material = line1normMaterial;
-				Line1Point3 . renderer . material = line1normMaterial;
-				UnityEngine.AudioSource.PlayClipAtPoint( initscript.symb1snd , UnityEngine.Camera.main.transform.position , GameState.volume);
-				if ( walze4scr.valw4p3 == 0 || walze4scr.valw4p3 == 1 ) 
-				{
-					StartCoroutine_Auto ( Aniw4p1 (  ) ); 
-					GameState.newwin = GameState.newwin + 300;
-					Line1Point4 . renderer . material = line1normMaterial;
-					if ( walze4scr.valw4p3 == 0 ) symb4 . renderer . material = initscript.symbwildspriteMaterial;
-					if ( walze4scr.valw4p3 == 1 ) symb4 . renderer . material = initscript.symb1spriteMaterial;
-					if ( walze5scr.valw5p2 == 0 || walze5scr.valw5p2 == 1 ) 
-					{
-						StartCoroutine_Auto ( Aniw5p1 (  ) ); 
-						Line1Point5 . renderer . material = line1normMaterial;
-						GameState.newwin = GameState.newwin + 400;
-						if ( walze5scr.valw5p2 == 0 ) symb5 . renderer . material = initscript.symbwildspriteMaterial;
-						if ( walze5scr.valw5p2 == 1 ) symb5 . renderer . material = initscript.symb1spriteMaterial;
-					}
-					else
-					{
-						Line1Point5 . renderer . material = line1inMaterial;
-					}
-				}
-				else
-				{
-					Line1Point4 . renderer . material = line1inMaterial;
-					Line1Point5 . renderer . material = line1inMaterial;
-				}
-			}
 			// Three wilds followed by symbol 1 at position 4. The symbol is first named at
 			// position 4, so the four-long total of 600 (300 + 300) is added in one step and
 			// linecheck is 201. A wild or 1 at position 5 adds 400, for 1000, the same as a plain
-			// symbol 1 five. The three-wild case above also matched this spin and ran first.
+			// symbol 1 five.
 			if ( walze1scr.valw1p2 == 0 && walze2scr.valw2p3 == 0 && walze3scr.valw3p1 == 0 && walze4scr.valw4p3 == 1 ) 
 			{
 				StartCoroutine_Auto ( blinkwl01p1 (  ) ); 
@@ -462,8 +411,7 @@ public partial class CoroutineHost3 : UnityEngine.MonoBehaviour
 				}
 			}
 			// Four wilds followed by symbol 1: 1000 in one step, equal to 300 + 300 + 400. Every
-			// cell and segment is lit and no further position is checked. The three-wild case
-			// above also matches, because positions 4 and 5 continue its symbol 1 run.
+			// cell and segment is lit and no further position is checked.
 			if ( walze1scr.valw1p2 == 0 && walze2scr.valw2p3 == 0 && walze3scr.valw3p1 == 0 && walze4scr.valw4p3 == 0 && walze5scr.valw5p2 == 1 ) 
 			{
 				StartCoroutine_Auto ( blinkwl01p1 (  ) ); 
@@ -804,8 +752,7 @@ public partial class CoroutineHost3 : UnityEngine.MonoBehaviour
 				}
 			}
 			// Three wilds followed by symbol 2 at position 4: 450 in one step (225 + 225), or 750
-			// when position 5 is a wild or 2. This block lights segment 4 again after the
-			// three-wild symbol 1 case dimmed it, since a 2 does not continue a symbol 1 run.
+			// when position 5 is a wild or 2.
 			if ( walze1scr.valw1p2 == 0 && walze2scr.valw2p3 == 0 && walze3scr.valw3p1 == 0 && walze4scr.valw4p3 == 2 ) 
 			{
 				StartCoroutine_Auto ( blinkwl01p1 (  ) ); 
@@ -839,9 +786,7 @@ public partial class CoroutineHost3 : UnityEngine.MonoBehaviour
 					Line1Point5 . renderer . material = line1inMaterial;
 				}
 			}
-			// Four wilds followed by symbol 2: 750 in one step, equal to 225 + 225 + 300. The
-			// three-wild symbol 1 case also matched: it extended through the wild at position 4
-			// and dimmed segment 5. This block runs later and lights that segment again.
+			// Four wilds followed by symbol 2: 750 in one step, equal to 225 + 225 + 300.
 			if ( walze1scr.valw1p2 == 0 && walze2scr.valw2p3 == 0 && walze3scr.valw3p1 == 0 && walze4scr.valw4p3 == 0 && walze5scr.valw5p2 == 2 ) 
 			{
 				StartCoroutine_Auto ( blinkwl01p1 (  ) ); 
@@ -1178,8 +1123,7 @@ public partial class CoroutineHost3 : UnityEngine.MonoBehaviour
 				}
 			}
 			// Three wilds followed by 3 at position 4: 300 in one step (150 + 150), or 500 with a
-			// wild or 3 at position 5, and linecheck 201. The three-wild symbol 1 case dimmed
-			// segments 4 and 5 first; this block lights segment 4 again.
+			// wild or 3 at position 5, and linecheck 201.
 			if ( walze1scr.valw1p2 == 0 && walze2scr.valw2p3 == 0 && walze3scr.valw3p1 == 0 && walze4scr.valw4p3 == 3 ) 
 			{
 				StartCoroutine_Auto ( blinkwl01p1 (  ) ); 
@@ -1213,8 +1157,7 @@ public partial class CoroutineHost3 : UnityEngine.MonoBehaviour
 					Line1Point5 . renderer . material = line1inMaterial;
 				}
 			}
-			// Four wilds followed by 3: 500 in one step, equal to 150 + 150 + 200. Segment 5,
-			// dimmed by the three-wild symbol 1 case, is lit again here.
+			// Four wilds followed by 3: 500 in one step, equal to 150 + 150 + 200.
 			if ( walze1scr.valw1p2 == 0 && walze2scr.valw2p3 == 0 && walze3scr.valw3p1 == 0 && walze4scr.valw4p3 == 0 && walze5scr.valw5p2 == 3 ) 
 			{
 				StartCoroutine_Auto ( blinkwl01p1 (  ) ); 
@@ -1550,7 +1493,7 @@ public partial class CoroutineHost3 : UnityEngine.MonoBehaviour
 				}
 			}
 			// Three wilds followed by 4: 150 in one step (75 + 75), or 250 with a wild or 4 at
-			// position 5. This block lights segment 4 again after the three-wild symbol 1 case.
+			// position 5.
 			if ( walze1scr.valw1p2 == 0 && walze2scr.valw2p3 == 0 && walze3scr.valw3p1 == 0 && walze4scr.valw4p3 == 4 ) 
 			{
 				StartCoroutine_Auto ( blinkwl01p1 (  ) ); 
@@ -3086,9 +3029,7 @@ public partial class CoroutineHost3 : UnityEngine.MonoBehaviour
 				GameState.newwin = GameState.newwin + 100;
 			}
 			// Five wilds pay 2000 and are shown with the symb0 sprite and sound rather than the
-			// wild sprite, with linecheck 2. This spin also satisfies the three-wild symbol 1 case
-			// near the top, which ran first. Because this block runs last, it overwrites all five
-			// symbol materials, the info sprite and every segment.
+			// wild sprite, with linecheck 2.
 			if ( walze1scr.valw1p2 == 0 && walze2scr.valw2p3 == 0 && walze3scr.valw3p1 == 0 && walze4scr.valw4p3 == 0 && walze5scr.valw5p2 == 0 ) 
 			{
 				StartCoroutine_Auto ( blinkwl01p1 (  ) ); 

@@ -17,9 +17,8 @@ public partial class CoroutineHost3 : MonoBehaviour {
 			symb3.renderer.material = initscript.symb0spriteMaterial;
 			//count
 			initscript.wline1=1;
-			// Each matching symbol adds 6 tokens, so three symbols give 18 and a fourth on reel 2
-			// gives 24.
-			GameState.newwin += (6*GameState.tok);
+			// Three matching symbols add 600, so a four-symbol win totals 1200.
+			GameState.newwin += 600;
 			//start winanimation for the walzenring
 			StartCoroutine(Aniw5p1());
 			StartCoroutine(Aniw4p1());
@@ -35,7 +34,7 @@ public partial class CoroutineHost3 : MonoBehaviour {
 			if (walze2scr.valw2p3==0){
 				symb2.renderer.material=initscript.symb0spriteMaterial;
 				initscript.wline1=1;
-				GameState.newwin+=(6*GameState.tok);
+				GameState.newwin+=600;
 				StartCoroutine( Aniw2p1() );
 				Line1Point2.renderer.material=line1normMaterial;
 				// Point 1 stays unhighlighted whether or not reel 2 extends the win.

@@ -453,8 +453,8 @@ public partial class CoroutineHost3 : MonoBehaviour
         [System.Serializable]
         internal sealed partial class WinLineEnumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
         {
-            internal CoroutineHost3 Owner;
-            public WinLineEnumerator(CoroutineHost3 self_) => Owner = self_;
+            internal CoroutineHost3 ReelScene;
+            public WinLineEnumerator(CoroutineHost3 self_) => ReelScene = self_;
         }
     }
 }

@@ -43,7 +43,7 @@ public partial class CoroutineHost3 : MonoBehaviour
                         // The win total is rebuilt from zero on every pass, so the additions below
                         // never stack on an earlier result.
                         GameState.newwin = 0;
-                        ReelScene.initscript.lineside = 1f;
+                        ReelScene.initscript.lineside = 1;
                         if (GameState.helpaktiv != 0)
                             return Yield(2, new WaitForSeconds(0.1f));
 
@@ -109,7 +109,7 @@ public partial class CoroutineHost3 : MonoBehaviour
                     ReelScene.symb1.renderer.material = ReelMaterial(reel1, material);
                     ReelScene.symb2.renderer.material = ReelMaterial(reel2, material);
                     ReelScene.symb3.renderer.material = ReelMaterial(reel3, material);
-                    ReelScene.initscript.wline1 = 1f;
+                    ReelScene.initscript.wline1 = 1;
                     // An overflowing total throws instead of wrapping.
                     GameState.newwin = checked(GameState.newwin + pay);
                     ReelScene.StartCoroutine_Auto(ReelScene.Aniw1p1());
@@ -151,7 +151,7 @@ public partial class CoroutineHost3 : MonoBehaviour
                     ReelScene.symb2.renderer.material = ReelScene.initscript.symbwildspriteMaterial;
                     ReelScene.symb3.renderer.material = ReelScene.initscript.symbwildspriteMaterial;
                     ReelScene.symb4.renderer.material = material;
-                    ReelScene.initscript.wline1 = 1f;
+                    ReelScene.initscript.wline1 = 1;
                     GameState.newwin = checked(GameState.newwin + 2 * pay);
                     ReelScene.StartCoroutine_Auto(ReelScene.Aniw1p1());
                     ReelScene.StartCoroutine_Auto(ReelScene.Aniw2p1());
@@ -190,7 +190,7 @@ public partial class CoroutineHost3 : MonoBehaviour
                     ReelScene.symb4.renderer.material = ReelScene.initscript.symbwildspriteMaterial;
                     ReelScene.symb5.renderer.material = material;
                     AudioSource.PlayClipAtPoint(sound, Camera.main.transform.position, GameState.volume);
-                    ReelScene.initscript.wline1 = 1f;
+                    ReelScene.initscript.wline1 = 1;
                     GameState.newwin = checked(GameState.newwin + 2 * pay + fifthPay);
                 }
             }
@@ -209,7 +209,7 @@ public partial class CoroutineHost3 : MonoBehaviour
                     ReelScene.symb3.renderer.material = ReelScene.initscript.symb0spriteMaterial;
                     ReelScene.symb4.renderer.material = ReelScene.initscript.symb0spriteMaterial;
                     ReelScene.symb5.renderer.material = ReelScene.initscript.symb0spriteMaterial;
-                    ReelScene.initscript.wline1 = 1f;
+                    ReelScene.initscript.wline1 = 1;
                     GameState.newwin = checked(GameState.newwin + 2000);
                     ReelScene.StartCoroutine_Auto(ReelScene.Aniw1p1());
                     ReelScene.StartCoroutine_Auto(ReelScene.Aniw2p1());

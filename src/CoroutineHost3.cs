@@ -323,7 +323,7 @@ public partial class CoroutineHost3 : MonoBehaviour
 		initscript.linecheck = 2000;
 		// A win needs symbol 0 on the first three reels at these positions. A fourth match on reel
 		// 4 adds a second 600.
-		if (walze1scr.valw1p2 == 0 && walze2scr.valw2p3 == 0 && walze3scr.valw3p3 == 0)
+		if (walze1scr.valw1p2 == 0 && walze2scr.valw2p3 == 0 && walze3scr.valw3p1 == 0)
 		{
 			StartCoroutine(blinkwl01p1());
 			initscript.linecheck = 2;

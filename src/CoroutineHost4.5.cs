@@ -385,8 +385,8 @@ public partial class CoroutineHost4 : MonoBehaviour
 		[Serializable]
 		internal sealed partial class WinLineEnumerator : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
 		{
-			internal CoroutineHost4 Owner;
-			public WinLineEnumerator(CoroutineHost4 self_) => Owner = self_;
+			internal CoroutineHost4 SlotScene;
+			public WinLineEnumerator(CoroutineHost4 self_) => SlotScene = self_;
 		}
 	}
 }

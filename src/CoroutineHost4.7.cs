@@ -1,7 +1,6 @@
 using Boo.Lang;
 using UnityEngine;
 
-[System.Serializable]
 public partial class CoroutineHost4 : MonoBehaviour
 {
     [System.Serializable]

@@ -567,6 +567,7 @@ public partial class CoroutineRunner : MonoBehaviour
         }
     }
 
+#if false
     [Serializable]
     internal sealed partial class LineWinGenerator : GenericGenerator<WaitForSeconds>
     {
@@ -595,4 +596,5 @@ public partial class CoroutineRunner : MonoBehaviour
             }
         }
     }
+#endif
 }

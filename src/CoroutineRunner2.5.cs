@@ -504,10 +504,10 @@ public partial class CoroutineRunner2 : MonoBehaviour
 		[System.Serializable]
 		internal sealed partial class LineCheckEnumerator : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
 		{
-			internal CoroutineRunner2 Owner;
+			internal CoroutineRunner2 byo;
 			public LineCheckEnumerator(CoroutineRunner2 self_)
 			{
-				Owner = self_;
+				byo = self_;
 			}
 		}
 	}

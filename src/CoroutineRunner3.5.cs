@@ -445,10 +445,10 @@ public partial class CoroutineRunner3 : MonoBehaviour
         [System.Serializable]
         internal sealed partial class WinLineEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
         {
-            internal CoroutineRunner3 Controller;
+            internal CoroutineRunner3 cbh;
             public WinLineEnumerator(CoroutineRunner3 controller)
             {
-                Controller = controller;
+                cbh = controller;
             }
         }
     }

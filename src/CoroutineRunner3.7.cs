@@ -1,4 +1,3 @@
-[System.Serializable]
 public partial class CoroutineRunner3 : UnityEngine.MonoBehaviour
 {
     [System.Serializable]

@@ -763,6 +763,105 @@ public partial class DelayedRoutineHost : MonoBehaviour
                 }
 
             }
+            // walze4 is the only 2 among the first three values.
+            if (walze5scr.valw5p1 == 0 && walze4scr.valw4p2 == 2 && walze3scr.valw3p2 == 0)
+            {
+                StartCoroutine(blinkwl01p1());
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symb2spriteMaterial;
+                symb3.renderer.material = initscript.symbwildspriteMaterial;
+                initscript.wline1 = 1;
+                GameState.newwin = GameState.newwin+225;
+                StartCoroutine(Aniw5p1());
+                StartCoroutine(Aniw4p1());
+                StartCoroutine(Aniw3p1());
+                dumminfo.renderer.material = initscript.symb2spriteMaterial;
+                Line1Position5.renderer.material = line1normMaterial;
+                Line1Position4.renderer.material = line1normMaterial;
+                Line1Position3.renderer.material = line1normMaterial;
+                AudioSource.PlayClipAtPoint(initscript.symb2snd, Camera.main.transform.position, GameState.volume);
+                if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 2)
+                {
+                    StartCoroutine(Aniw2p1());
+                    Line1Position2.renderer.material = line1normMaterial;
+                    GameState.newwin = GameState.newwin+225;
+                    if (walze2scr.valw2p2 == 0)
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
+                    if (walze2scr.valw2p2 == 2)
+                        symb2.renderer.material = initscript.symb2spriteMaterial;
+                    if (walze1scr.valw1p3 == 0 || walze1scr.valw1p3 == 2)
+                    {
+                        StartCoroutine(Aniw1p1());
+                        Line1Position1.renderer.material = line1normMaterial;
+                        GameState.newwin = GameState.newwin+300;
+                        if (walze1scr.valw1p3 == 0)
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
+                        if (walze1scr.valw1p3 == 2)
+                            symb1.renderer.material = initscript.symb2spriteMaterial;
+                    }
+                    else
+                    {
+                        Line1Position1.renderer.material = line1inMaterial;
+                    }
+
+                }
+                else
+                {
+                    Line1Position2.renderer.material = line1inMaterial;
+                    Line1Position1.renderer.material = line1inMaterial;
+                }
+            }
+            // Two leading wilds, and walze3 decides symbol 2.
+            if (walze5scr.valw5p1 == 0 && walze4scr.valw4p2 == 0 && walze3scr.valw3p2 == 2)
+            {
+                StartCoroutine(blinkwl01p1());
+                initscript.linecheck = 2;
+                symb5.renderer.material = initscript.symbwildspriteMaterial;
+                symb4.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symb2spriteMaterial;
+                initscript.wline1 = 1;
+                GameState.newwin = GameState.newwin+225;
+                StartCoroutine(Aniw5p1());
+                StartCoroutine(Aniw4p1());
+                StartCoroutine(Aniw3p1());
+                dumminfo.renderer.material = initscript.symb2spriteMaterial;
+                Line1Position5.renderer.material = line1normMaterial;
+                Line1Position4.renderer.material = line1normMaterial;
+                Line1Position3.renderer.material = line1normMaterial;
+                AudioSource.PlayClipAtPoint(initscript.symb2snd, Camera.main.transform.position, GameState.volume);
+                if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 2)
+                {
+                    StartCoroutine(Aniw2p1());
+                    Line1Position2.renderer.material = line1normMaterial;
+                    GameState.newwin = GameState.newwin+225;
+                    if (walze2scr.valw2p2 == 0)
+                        symb2.renderer.material = initscript.symbwildspriteMaterial;
+                    if (walze2scr.valw2p2 == 2)
+                        symb2.renderer.material = initscript.symb2spriteMaterial;
+                    if (walze1scr.valw1p3 == 0 || walze1scr.valw1p3 == 2)
+                    {
+                        StartCoroutine(Aniw1p1());
+                        Line1Position1.renderer.material = line1normMaterial;
+                        GameState.newwin = GameState.newwin+300;
+                        if (walze1scr.valw1p3 == 0)
+                            symb1.renderer.material = initscript.symbwildspriteMaterial;
+                        if (walze1scr.valw1p3 == 2)
+                            symb1.renderer.material = initscript.symb2spriteMaterial;
+                    }
+                    else
+                    {
+                        Line1Position1.renderer.material = line1inMaterial;
+                    }
+
+                }
+                else
+                {
+                    Line1Position2.renderer.material = line1inMaterial;
+                    Line1Position1.renderer.material = line1inMaterial;
+                }
+
+            }
             // The first three values are wild and symbol 2 sits on walze2. The 450 added at once
             // equals 225 + 225 for four, and must be kept equal to it.
             if (walze5scr.valw5p1 == 0 && walze4scr.valw4p2 == 0 && walze3scr.valw3p2 == 0 && walze2scr.valw2p2 == 2)

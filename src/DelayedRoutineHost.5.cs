@@ -11,7 +11,7 @@ public partial class DelayedRoutineHost : MonoBehaviour
 	/// <summary>
 	/// Puts all five line-1 position markers back to the default material.
 	/// </summary>
-	public override void Main()
+	public virtual void Main()
 	{
 		Line1Position5.renderer.material = line1defMaterial;
 		Line1Position4.renderer.material = line1defMaterial;
@@ -507,11 +507,11 @@ public partial class DelayedRoutineHost : MonoBehaviour
 		[Serializable]
 		internal sealed partial class WinLineSequenceEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
 		{
-			internal DelayedRoutineHost Owner;
+			internal DelayedRoutineHost owner;
 
 			public WinLineSequenceEnumerator(DelayedRoutineHost self_)
 			{
-				Owner = self_;
+				owner = self_;
 			}
 		}
 	}

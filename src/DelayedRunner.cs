@@ -74,7 +74,7 @@ public partial class DelayedRunner : MonoBehaviour
 	/// </summary>
 	public virtual void winpres()
 	{
-		GameState.newwin = checked(GameState.newwin * GameState.bet);
+		GameState.newwin = checked(GameState.newwin * GameState.Bet);
 		GameState.credit = checked(GameState.credit + GameState.newwin);
 		if (sidepay == 2)
 		{

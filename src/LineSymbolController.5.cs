@@ -441,10 +441,10 @@ public partial class LineSymbolController : UnityEngine.MonoBehaviour
 		[System.Serializable]
 		internal sealed partial class WinCheckEnumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
 		{
-			internal LineSymbolController Owner;
+			internal LineSymbolController self;
 			public WinCheckEnumerator(LineSymbolController self_)
 			{
-				this.Owner = self_;
+				this.self = self_;
 			}
 		}
 	}

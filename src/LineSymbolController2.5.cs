@@ -530,11 +530,11 @@ public partial class LineSymbolController2 : MonoBehaviour
 		[Serializable]
 		internal sealed partial class LineCheckEnumerator : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
 		{
-			internal LineSymbolController2 controller;
+			internal LineSymbolController2 cgt;
 
 			public LineCheckEnumerator(LineSymbolController2 self_)
 			{
-				controller = self_;
+				cgt = self_;
 			}
 		}
 	}

@@ -224,7 +224,7 @@ public partial class LineSymbolController2 : MonoBehaviour
         sidepay = 1;
         GameState.newwin = 0;
         initscript.linecheck = 2000;
-        if (walze1scr.valw1p1 == 0 && walze2scr.valw2p1 == 0 && walze3scr.valw3p3 == 0) {
+        if (walze1scr.valw1p1 == 0 && walze2scr.valw2p1 == 0 && walze3scr.valw3p1 == 0) {
             StartCoroutine_Auto(blinkwl01p1());
             initscript.linecheck = 2;
             symb1.renderer.material = initscript.symb0spriteMaterial;

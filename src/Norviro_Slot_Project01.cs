@@ -404,9 +404,9 @@ internal sealed partial class LineCheckGenerator : GenericGenerator<WaitForSecon
 
 [System.Serializable]
 internal sealed partial class LineCheckEnumerator : GenericGeneratorEnumerator<WaitForSeconds> {
-            internal DelayedRunner Owner;
+            internal DelayedRunner bcr;
             public LineCheckEnumerator(DelayedRunner self_) {
-                this.Owner = self_;
+                this.bcr = self_;
             }
         }
 

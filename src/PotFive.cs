@@ -49,7 +49,7 @@ public class PotFive : MonoBehaviour {
 	 /// Fades the pot itself rather than the text; alpha changes by one unit over fadeDuration
 	 /// seconds, in fadeDirection.
 	 /// </summary>
-	 IEnumerator Fadepot (){yield return new WaitForSeconds(startDelay);while(true){var a=	PotObject.renderer.
+	 public IEnumerator Fadepot (){yield return new WaitForSeconds(startDelay);while(true){var a=	PotObject.renderer.
 			material.
 			color.
 			a+Time.

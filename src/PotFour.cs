@@ -49,7 +49,7 @@ public class PotFour : MonoBehaviour {
 				a>1)yield	break;yield return null;}
 		}
 
-	 IEnumerator Fadepot (){yield return new WaitForSeconds(startDelay);while(true){var a=	PotObject.
+	 public IEnumerator Fadepot (){yield return new WaitForSeconds(startDelay);while(true){var a=	PotObject.
 			renderer.
 			material.
 			color.

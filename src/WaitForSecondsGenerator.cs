@@ -5,7 +5,6 @@ using UnityScript.Lang;
 using Boo.Lang;
 using UnityEngine;
 
-[global::System.Serializable]
 public partial class CoroutineBehaviour : MonoBehaviour
 {
 	[global::System.Serializable]

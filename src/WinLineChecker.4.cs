@@ -417,6 +417,11 @@ public partial class WinLineChecker : MonoBehaviour
         }
     }
 
+    public virtual System.Collections.IEnumerator checkline17()
+    {
+        return new WinLineGenerator(this).GetEnumerator();
+    }
+
     [Serializable]
     internal sealed partial class WinLineGenerator : GenericGenerator<WaitForSeconds>
     {
@@ -431,8 +436,8 @@ public partial class WinLineChecker : MonoBehaviour
         [Serializable]
         internal sealed partial class WinLineEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
         {
-            internal WinLineChecker Owner;
-            public WinLineEnumerator(WinLineChecker self_) { Owner = self_; }
+            internal WinLineChecker SlotBoard;
+            public WinLineEnumerator(WinLineChecker self_) { SlotBoard = self_; }
         }
     }
 }

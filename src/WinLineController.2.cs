@@ -13,7 +13,7 @@ public partial class WinLineController : MonoBehaviour
     /// Unless help is active the method never yields, so it runs to the end inside the
     /// StartCoroutine call that launched it.
     /// </summary>
-    public override IEnumerator checkline25()
+    public virtual IEnumerator checkline25()
     {
         // sidepay and lineside are set before the help test, so both hold 1 on either path,
         // including the one deferred through pause_line01.

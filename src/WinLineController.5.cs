@@ -12,6 +12,7 @@ public partial class WinLineController : MonoBehaviour {
 		Line1Point1.renderer.material = line1defMaterial;  
 	}
 		
+#if false // repeats: Aniw3p1 (under the name checkline25), blinkwl01p1/p2, pause_line01/rtl are built from WinLineController.cs
 	//  check for line 1 and line 25 -----------------START---------
 	public IEnumerator checkline25()
  	{
@@ -139,6 +140,7 @@ public partial class WinLineController : MonoBehaviour {
 	}
 	
 	//-----------------------End - Animation 25 pause line 1 slow--------
+#endif
 		
 	
 }

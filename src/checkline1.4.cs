@@ -4,7 +4,7 @@ using Boo.Lang.Runtime;
 public partial class checkline1 : MonoBehaviour
 {
 
-	public override void Main ()
+	public virtual void Main ()
 	{
 		// Same reset the symbol animation does on its last frame: all five cells of line one go
 		// back to the default material.
@@ -407,11 +407,11 @@ public partial class checkline1 : MonoBehaviour
 		[System.Serializable]
 		internal sealed partial class LineCheckEnumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
 		{
-			internal checkline1 Owner;
+			internal checkline1 owner;
 
 			public LineCheckEnumerator(checkline1 self_)
 			{
-				Owner = self_;
+				owner = self_;
 			}
 		}
 	}

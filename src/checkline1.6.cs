@@ -2,14 +2,11 @@ using System;
 using System.Collections;
 using UnityEngine;
 
-[Serializable]
 public partial class checkline1 : MonoBehaviour
 {
-    [Serializable]
-    internal sealed partial class CheckLineGenerator : Boo.Lang.GenericGenerator<WaitForSeconds>
+    internal sealed partial class LineCheckGenerator : Boo.Lang.GenericGenerator<WaitForSeconds>
     {
-        [Serializable]
-        internal sealed partial class CheckLineEnumerator : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
+        internal sealed partial class LineCheckEnumerator : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
         {
             // Per symbol 1..8: three reels, fourth reel, fifth reel, four starting with three wilds, five starting with four wilds.
             private static readonly int[,] Payouts =

@@ -501,11 +501,11 @@ public partial class checkline2 : MonoBehaviour
 		[Serializable]
 		internal sealed partial class LineCheckEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
 		{
-			internal checkline2 Owner;
+			internal checkline2 owner;
 
 			public LineCheckEnumerator(checkline2 self_)
 			{
-				Owner = self_;
+				owner = self_;
 			}
 		}
 	}

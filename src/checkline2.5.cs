@@ -3,7 +3,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 public partial class checkline2 : MonoBehaviour
 {
-    internal sealed partial class LineCheckGenerator2 : GenericGenerator<WaitForSeconds>
+    internal sealed partial class LineCheckGenerator : GenericGenerator<WaitForSeconds>
     {
         internal sealed partial class LineCheckEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
         {

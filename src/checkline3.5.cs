@@ -474,10 +474,10 @@ public partial class checkline3 : UnityEngine.MonoBehaviour
         [System.Serializable()]
         internal sealed partial class LineCheckEnumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
         {
-            internal checkline3 Owner;
+            internal checkline3 cmd;
             public LineCheckEnumerator(checkline3 owner)
             {
-                Owner = owner;
+                cmd = owner;
             }
         }
     }

@@ -4,7 +4,7 @@ using UnityEngine;
 
 public partial class checkline5 : MonoBehaviour
 {
-    public override void Main()
+    public virtual void Main()
     {
         Line1Cell5.renderer.material = line1defMaterial;
         Line1Cell4.renderer.material = line1defMaterial;
@@ -549,6 +549,7 @@ public partial class checkline5 : MonoBehaviour
         }
     }
 
+#if false
     [Serializable]
     internal sealed partial class LineCheckGenerator : Boo.Lang.GenericGenerator<WaitForSeconds>
     {
@@ -575,4 +576,5 @@ public partial class checkline5 : MonoBehaviour
             }
         }
     }
+#endif
 }

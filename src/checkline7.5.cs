@@ -491,11 +491,11 @@ public partial class checkline7 : MonoBehaviour
 		[Serializable]
 		internal sealed partial class WinLineEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
 		{
-			internal checkline7 owner;
+			internal checkline7 cxb;
 
 			public WinLineEnumerator(checkline7 self_)
 			{
-				owner = self_;
+				cxb = self_;
 			}
 		}
 	}

@@ -3,7 +3,7 @@ using Boo.Lang.Runtime;
 
 public partial class checkline8 : UnityEngine.MonoBehaviour
 {
-	public override void Main()
+	public virtual void Main()
 	{
 		// Puts all five line lights back to the default material, as AnimateSymbol's last frame
 		// also does.
@@ -501,11 +501,11 @@ public partial class checkline8 : UnityEngine.MonoBehaviour
 		[Serializable]
 		internal sealed partial class WinLineEnumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
 		{
-			internal checkline8 Owner;
+			internal checkline8 czu;
 
 			public WinLineEnumerator(checkline8 self_)
 			{
-				Owner = self_;
+				czu = self_;
 			}
 		}
 	}

@@ -4,16 +4,9 @@ using System.Collections.Generic;
 using Boo.Lang;
 using UnityEngine;
 using UnityScript.Lang;
-[Serializable]
 public partial class checkline9 : MonoBehaviour
 {
-    public UnityEngine.Material line1defMaterial;
-    public GameObject Line1Cell1;
-    public GameObject Line1Cell2;
-    public GameObject Line1Cell3;
-    public GameObject Line1Cell4;
-    public GameObject Line1Cell5;
-    public override void Main()
+    public virtual void Main()
     {
         Line1Cell5.renderer.material = line1defMaterial;
         Line1Cell4.renderer.material = line1defMaterial;
@@ -470,10 +463,10 @@ public partial class checkline9 : MonoBehaviour
         [Serializable]
         internal sealed partial class LineCheckEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
         {
-            internal checkline9 owner;
+            internal checkline9 ReelGame2;
             public LineCheckEnumerator(checkline9 self_)
             {
-                owner = self_;
+                ReelGame2 = self_;
             }
         }
     }

@@ -78,7 +78,7 @@ public class guihicas : MonoBehaviour {
 	}
 
 
-	IEnumerator buttcome()
+	public IEnumerator buttcome()
 	{
 
 		yield return new WaitForSeconds ((float)0.8);

@@ -74,7 +74,7 @@ public class guihimagic : MonoBehaviour {
 	}
 
 
-	IEnumerator buttcome()
+	public IEnumerator buttcome()
 	{
 
 		yield return new WaitForSeconds ((float)0.8);

@@ -77,7 +77,7 @@ public class guihiquick : MonoBehaviour {
 	}
 
 
-	IEnumerator buttcome()
+	public IEnumerator buttcome()
 	{
 
 		yield return new WaitForSeconds ((float)0.8);

@@ -73,7 +73,7 @@ public class guipickscreen : MonoBehaviour {
 
 
 	
-		IEnumerator buttcome()
+		public IEnumerator buttcome()
 	
 	{
 
@@ -92,7 +92,7 @@ public class guipickscreen : MonoBehaviour {
 		}
 	}
 	
-	IEnumerator buttgo2()
+	public IEnumerator buttgo2()
 	{
 		
 		

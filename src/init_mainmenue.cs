@@ -238,7 +238,7 @@ public class init_mainmenue : MonoBehaviour
         }
     }
 
-    IEnumerator menuecome()
+    public IEnumerator menuecome()
     {
         // The menu slides up 5 px per frame until it is fully shown at 195, which matches mainpany
         // and the frame height. 195 is a multiple of 5, so the loop ends exactly there.
@@ -249,7 +249,7 @@ public class init_mainmenue : MonoBehaviour
         }
     }
 
-    IEnumerator menuego()
+    public IEnumerator menuego()
     {
         while (mainmenuey > 0)
         {
@@ -261,7 +261,7 @@ public class init_mainmenue : MonoBehaviour
         }
     }
 
-    IEnumerator entercome()
+    public IEnumerator entercome()
     {
         // The target is computed once from the screen height at start. The name field rises in 8
         // px steps and can overshoot the target by up to 7 px.
@@ -273,7 +273,7 @@ public class init_mainmenue : MonoBehaviour
         }
     }
 
-    IEnumerator entergo()
+    public IEnumerator entergo()
     {
         // No clamp here: entery can end below zero by up to 9 px, which puts the field just past
         // the bottom edge.

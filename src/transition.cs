@@ -89,7 +89,7 @@ public class transition : MonoBehaviour
              }
   
         if(GameState.level == 2){basegamescript.StartCoroutine(basegamescript.layoutcome());}
-        if(GameState.level == 4){basegamescript.StartCoroutine(basegamescript.layoutcome());}
+        if(GameState.level == 4){basegamescript.StartCoroutine(basegamescript.layoutcome()); basegamescript.walze1scr.StartCoroutine(basegamescript.walze1scr.Reel1());}
         if(GameState.level == 3){pickscreenscript.StartCoroutine(pickscreenscript.buttcome());}  
         if(GameState.level == 5){wofscript.StartCoroutine(wofscript.buttcome());}
         if(GameState.level ==80){hiquick.StartCoroutine(hiquick.buttcome());}
