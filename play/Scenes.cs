@@ -39,7 +39,8 @@ namespace Play
             ["basegame"] = Base,
             ["basecasino"] = Base,
             ["freegame"] = Base,
-            ["pickscreen"] = new[] { "GameState", "pickscreen", "guipickscreen", "Pot1Piece", "Pot2Piece", "Pot3Piece", "PotFour", "PotFive", "ScatterController", "HelpPanel", "transition" },
+            // the pots' Start (which clears the picked flags) runs before pickscreen's, which restores saved ones
+            ["pickscreen"] = new[] { "GameState", "Pot1Piece", "Pot2Piece", "Pot3Piece", "PotFour", "PotFive", "pickscreen", "guipickscreen", "ScatterController", "HelpPanel", "transition" },
             ["hsquick"] = new[] { "GameState", "highquick", "guihiquick", "transition" },
             ["hscas"] = new[] { "GameState", "highcasino", "guihicas", "transition" },
             ["hsmagic"] = new[] { "GameState", "guihimagic", "transition" },
@@ -54,6 +55,13 @@ namespace Play
             ["basegame"] = Sparks,
             ["basecasino"] = Sparks,
             ["freegame"] = Sparks,
+        };
+
+        /// <summary>GameObject fields that name the object of a TextMesh field (the text they fade), per component.</summary>
+        static readonly (string component, string gameObject, string text)[] TextObjects =
+        {
+            ("transition", "infotext", "transinfotxt"),
+            ("pickscreen", "Blinktext", "Wintext"),
         };
 
         /// <summary>The score server (scheme, host and port) that replaces globalhighscore's; null keeps it.</summary>
@@ -91,6 +99,12 @@ namespace Play
         /// </summary>
         static void Wire(Component c, List<Component> parts)
         {
+            foreach (var (component, gameObject, text) in TextObjects.Where(p => p.component == c.GetType().Name))
+            {
+                var mesh = (TextMesh)new GameObject(text).AddComponent(typeof(TextMesh));
+                c.GetType().GetField(text).SetValue(c, mesh);
+                c.GetType().GetField(gameObject).SetValue(c, mesh.gameObject);
+            }
             foreach (var f in c.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
             {
                 if (f.GetValue(c) != null) continue;

@@ -148,12 +148,13 @@ namespace Play
                     case "VerticalSlider": Line("slider", c.Value.ToString("0.###", CultureInfo.InvariantCulture)); break;
                     default: Line(c.Kind.ToLowerInvariant(), Flat(c.Text)); break;
                 }
-            // TextMesh and GUIText texts, several to a line
+            // TextMesh (unless faded out) and GUIText texts, several to a line
             var texts = new List<string>();
             foreach (var o in Engine.Objects)
             {
                 var mesh = o.GetComponent<TextMesh>();
-                if (mesh != null && !string.IsNullOrEmpty(mesh.text)) texts.Add($"{o.name}: {Flat(mesh.text)}");
+                if (mesh != null && !string.IsNullOrEmpty(mesh.text) && o.renderer.enabled && o.renderer.material.color.a > 0)
+                    texts.Add($"{o.name}: {Flat(mesh.text)}");
                 var gui = o.GetComponent<GUIText>();
                 if (gui != null && !string.IsNullOrEmpty(gui.text)) texts.Add($"{o.name}: {Flat(gui.text)}");
             }

@@ -122,9 +122,10 @@ public class guibasegame : MonoBehaviour
         // here.
         if(GameState.level==2||GameState.level==4)
         {
-            // playbutty > -1000 means the active Play button is on screen. gamerun == 0 means no
-            // spin is running. Both checks stop a second spin from starting while the reels turn.
-            if((Input.GetKeyDown("p")&&playbutty>-1000)&&initscript.gamerun==0)
+            // playbutty > -1000 and layoutpany 102 (the bar is up, not slid away under help,
+            // inventory, leave or again panel) mean the active Play button is on screen. gamerun
+            // == 0 means no spin is running. The checks stop a second spin while the reels turn.
+            if((Input.GetKeyDown("p")&&playbutty>-1000&&layoutpany==102)&&initscript.gamerun==0)
             {
                 // A spin needs credit of at least the total bet. For example, credit 40 with a
                 // total bet of 40 is allowed, and 39 is refused.
@@ -185,8 +186,7 @@ public class guibasegame : MonoBehaviour
                     setpay1val = false;
                     setpay2txt = true;
                     setpay2val = true;
-                    // paysides multiplies the total bet. That total is only recomputed in Start
-                    // and in code outside this class.
+                    // paysides multiplies the total bet, recomputed below.
                     GameState.paysides = 2;
                 }
                 else
@@ -230,6 +230,9 @@ public class guibasegame : MonoBehaviour
                 }
             }
         }
+        // The total bet follows the pay ways: 1Way and 2Ways change it as +/- do.
+        GameState.totbet = checked(GameState.nrwlines*GameState.Bet*GameState.paysides);
+        initscript.totbetstrg = GameState.totbet.ToString();
         // In mode 1 on level 2, the running credit is mirrored to cascredit every frame, and the
         // high score only ever rises.
         if(GameState.gamemode==1&&GameState.level==2)
@@ -316,6 +319,11 @@ public class guibasegame : MonoBehaviour
         yield return null;
         initscript.creditstrg = GameState.credit.ToString();
         initscript.lastwinstrg = GameState.lastwin.ToString();
+        // Lines and bet may come from a resumed casino game or an earlier one.
+        initscript.nrwlinesstrg = GameState.nrwlines.ToString();
+        initscript.betstrg = GameState.Bet.ToString();
+        if(GameState.nrwlines>1) { lineminusbutty = 95; lineminusbuttyinakt = -1000; }
+        if(GameState.Bet>1) { betminusbutty = 95; betminusbuttyinakt = -1000; }
         // Total bet = lines × bet × pay ways. For example, 10 × 2 × 2 = 40. checked throws
         // OverflowException instead of wrapping.
         GameState.totbet = checked(GameState.nrwlines*GameState.Bet*GameState.paysides);
@@ -703,9 +711,7 @@ public class guibasegame : MonoBehaviour
             GameState.helpaktiv = 1;
             if(GameState.gamemode==1)
             {
-                // The session values are only replaced when the current credit beats the stored
-                // high score. The inventory and the other values are saved either way.
-                if(GameState.credit>GameState.cashighscore)
+                // The session values, the inventory and the other values are saved.
                 {
                     GameState.cascredit = GameState.credit;
                     GameState.caslines = GameState.nrwlines;

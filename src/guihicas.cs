@@ -8,7 +8,7 @@ using System.Collections;
 [System.Serializable]
 public class guihicas : MonoBehaviour {
 
-	public int		playbutty = 70;
+	public int		playbutty;
 
 	public GUISkin	bg1Skin;
 	public GUISkin	bg1Skinsmall;

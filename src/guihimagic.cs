@@ -7,7 +7,7 @@ using System.Collections;
 [System.Serializable]
 public class guihimagic : MonoBehaviour {
 
-	public int		playbutty = 70;
+	public int		playbutty;
 	
 	public GUISkin	bg1Skin;
 	public GUISkin	bg1Skinsmall;
@@ -31,6 +31,8 @@ public class guihimagic : MonoBehaviour {
 	
 	void Start (){
 		
+		// The level transition's fade-in reads for this screen (highquick and highcasino set theirs).
+		GameState.level = 82;
 		// Begins at zero so the music fades in rather than starting at full level.
 		GameState.volume = 0;
 		if (PlayerPrefs.HasKey("savvolume"))

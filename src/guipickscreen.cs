@@ -309,6 +309,8 @@ public class guipickscreen : MonoBehaviour {
 					GameState.caspot5picked = pot5Script.pot5picked;
 
 					GameState.caslevel = 3;
+					GameState.caspotsleft = pickscreen.picksleft;
+					GameState.casfreegames = GameState.freegames;
 					
 					PlayerPrefs.SetInt("savcaspot1picked", GameState.caspot1picked);
 					PlayerPrefs.SetInt("savcaspot2picked", GameState.caspot2picked);

@@ -20,6 +20,7 @@ public class transition : MonoBehaviour
  public guihiquick hiquick;
  public guihimagic himagic;
  public guihicas hicas;
+ public globalhighscore hiworld;
  
 
 
@@ -89,12 +90,13 @@ public class transition : MonoBehaviour
              }
   
         if(GameState.level == 2){basegamescript.StartCoroutine(basegamescript.layoutcome());}
-        if(GameState.level == 4){basegamescript.StartCoroutine(basegamescript.layoutcome()); basegamescript.walze1scr.StartCoroutine(basegamescript.walze1scr.Reel1());}
+        if(GameState.level == 4){basegamescript.StartCoroutine(basegamescript.layoutcome());}
         if(GameState.level == 3){pickscreenscript.StartCoroutine(pickscreenscript.buttcome());}  
         if(GameState.level == 5){wofscript.StartCoroutine(wofscript.buttcome());}
         if(GameState.level ==80){hiquick.StartCoroutine(hiquick.buttcome());}
         if(GameState.level ==81){hicas.StartCoroutine(hicas.buttcome());}
         if(GameState.level ==82){himagic.StartCoroutine(himagic.buttcome());}  
+        if(GameState.level ==83){hiworld.StartCoroutine(hiworld.buttcome());}
   
  		         }
 			yield return new WaitForSeconds(0.04f);		
@@ -249,6 +251,9 @@ public class transition : MonoBehaviour
                             ScatterController.nrscatter = GameState.caspotsleft;
                             // Free games for the bonus are taken from the saved casino count.
                             GameState.freegames = GameState.casfreegames;
+                            GameState.credit = GameState.cascredit;
+                            GameState.nrwlines = GameState.caslines;
+                            GameState.Bet = GameState.casbet;
 
 						    GameState.level = 3;
 		                    Application.LoadLevel("pickscreen");  
@@ -829,6 +834,33 @@ public class transition : MonoBehaviour
                     if (transbg.renderer.material.color.a > 1) {
 				    SetAlpha(transbg, 1);
 		            Application.LoadLevel("basecasino");
+					}
+			yield return new WaitForSeconds(0.04f);		
+		
+		}	
+		
+	}
+
+
+
+	/// <summary>
+	/// globalhighscore's Play Again calls this by name, for GameState.gamemode 4.
+	/// </summary>
+	public virtual IEnumerator highworldtobase (){
+
+    transinfostrg = "Starting a new Game";
+    transinfotxt.text = "Starting a new Game";	
+
+        SetAlpha(infotext, 0);
+		SetAlpha(transbg, 0);
+
+	while (transbg.renderer.material.color.a < 1) {
+			SetAlpha(transbg, transbg.renderer.material.color.a + 0.02f);
+		    SetAlpha(infotext, infotext.renderer.material.color.a + 0.02f);		        
+
+                    if (transbg.renderer.material.color.a > 1) {
+				    SetAlpha(transbg, 1);
+		            Application.LoadLevel("basegame");
 					}
 			yield return new WaitForSeconds(0.04f);		
 		

@@ -7,7 +7,7 @@ public class wofleftfieldfast : MonoBehaviour {
 	public int setrot;
 
 	public void Start () {
-		gameObject.name = "leftfield";
+		gameObject.name = "leftfieldfast";
 	}
 
 	public void OnMouseOver () {

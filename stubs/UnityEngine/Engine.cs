@@ -39,7 +39,7 @@ namespace UnityEngine
         // records
         static List<GuiControl> controls = new List<GuiControl>(), drawing = new List<GuiControl>();
         static MonoBehaviour guiOwner;
-        internal static readonly List<Vector2> areas = new List<Vector2>();
+        internal static readonly List<Rect> areas = new List<Rect>();
         static List<string> sounds = new List<string>(), errors = new List<string>();
         public static IReadOnlyList<GuiControl> Controls => controls;
         public static string PrefsPath;
@@ -227,8 +227,15 @@ namespace UnityEngine
         // GUI: records an on-screen control of the current OnGUI; null when off screen
         internal static GuiControl Draw(string kind, Rect rect, string text)
         {
-            foreach (var a in areas) { rect.x += a.x; rect.y += a.y; }
-            if (!rect.Overlaps(new Rect(0, 0, Screen.width, Screen.height))) return null;
+            // each enclosing area clips, as the group of GUILayout.BeginArea does in Unity
+            float ox = 0, oy = 0, x0 = 0, y0 = 0, x1 = Screen.width, y1 = Screen.height;
+            foreach (var a in areas)
+            {
+                ox += a.x; oy += a.y;
+                x0 = Math.Max(x0, ox); y0 = Math.Max(y0, oy); x1 = Math.Min(x1, ox + a.width); y1 = Math.Min(y1, oy + a.height);
+            }
+            rect.x += ox; rect.y += oy;
+            if (x1 <= x0 || y1 <= y0 || !rect.Overlaps(new Rect(x0, y0, x1 - x0, y1 - y0))) return null;
             var c = new GuiControl { Kind = kind, Text = text, Rect = rect, Owner = guiOwner };
             foreach (var d in drawing)
                 if (Same(d, c)) c.occurrence++;

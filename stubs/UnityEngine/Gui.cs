@@ -56,7 +56,7 @@ namespace UnityEngine
 
     public static class GUILayout
     {
-        public static void BeginArea(Rect screenRect) => Engine.areas.Add(new Vector2(screenRect.x, screenRect.y));
+        public static void BeginArea(Rect screenRect) => Engine.areas.Add(screenRect);
 
         public static void EndArea()
         {

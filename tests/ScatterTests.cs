@@ -1,0 +1,170 @@
+using UnityEngine;
+using Xunit;
+
+public class ScatterTests
+{
+    // Seed 3: the first spin of a new game stops with three scatters on the five reels.
+    static void SpinToPickScreen(Game g, string mode)
+    {
+        g.Do("wait 6");
+        g.Do("click " + mode);
+        g.Do("wait 5");
+        g.Do("key p");
+        g.Do("wait 4");
+        Assert.Contains("3 x Scatter = 600", g.Output);
+        g.Do("wait 8");
+        Assert.Contains("[pickscreen", g.Output);
+    }
+
+    // Pots 1, 3 and 5 show +6, +4 and +2 with seed 3.
+    static void PickAll(Game g)
+    {
+        g.Do("mouse pot1");
+        g.Do("mouse pot3");
+        g.Do("mouse pot5");
+        Assert.Contains("Wintext: You win 12 Freegames!", g.Output);
+        g.Do("wait 8");
+        Assert.Contains("[freegame", g.Output);
+    }
+
+    [Fact]
+    public void ScattersPayAndLeadToThePickScreenWithThePicksCounted()
+    {
+        using (var g = new Game("mainmenue", seed: 3))
+        {
+            g.Do("wait 6");
+            g.Do("click Quick");
+            g.Do("wait 5");
+            g.Do("key p");
+            g.Do("wait 4");
+            Assert.Contains("GuiInfoline: 3 x Scatter = 600", g.Output);
+            Assert.Contains("symbscattsnd", g.Output);
+            Assert.Equal(100 + 600, GameState.credit);
+            // each scatter cell (value 0) plays the scatter animation
+            var sc = g.Get<ScatterController>();
+            int scatters = 0;
+            for (int reel = 1; reel <= 5; reel++)
+                for (int row = 1; row <= 3; row++)
+                {
+                    var walze = Play.Session.Find("walze" + reel);
+                    if ((int)walze.GetType().GetField($"valw{reel}p{row}").GetValue(walze) != 0) continue;
+                    scatters++;
+                    var symbol = (GameObject)typeof(ScatterController).GetField($"SymbolW{reel}P{row}").GetValue(sc);
+                    Assert.StartsWith(g.Get<GameState>().symbscatterspriteMaterial.name, symbol.renderer.sharedMaterial.name);
+                }
+            Assert.Equal(3, scatters);
+            g.Do("wait 8");
+            Assert.Contains("[pickscreen", g.Output);
+            Assert.Contains("Guipicksleft: 3 | Guifreegames: 0", g.Output);
+        }
+    }
+
+    [Fact]
+    public void PicksGiveFreeGamesOncePerPotAndLoadTheFreeGame()
+    {
+        using (var g = new Game("mainmenue", seed: 3))
+        {
+            SpinToPickScreen(g, "Quick");
+            g.Do("mouse pot1");
+            Assert.Contains("Guipicksleft: 2 | Guifreegames: 6", g.Output);
+            Assert.Contains("picksnd", g.Output);
+            g.Do("mouse");
+            g.Do("mouse pot1");
+            Assert.Contains("Guipicksleft: 2 | Guifreegames: 6", g.Output);
+            Assert.DoesNotContain("picksnd", g.Output);
+            g.Do("mouse pot3");
+            Assert.Contains("Guipicksleft: 1 | Guifreegames: 10", g.Output);
+            PickAll(g);
+            Assert.Contains("GuiGamesleft: 12", g.Output);
+            Assert.Equal(4, GameState.level);
+        }
+    }
+
+    [Fact]
+    public void FreeGamesRunWithoutStakeAndEndBackOnTheBaseGame()
+    {
+        using (var g = new Game("mainmenue", seed: 3))
+        {
+            SpinToPickScreen(g, "Quick");
+            PickAll(g);
+            g.Do("key p");
+            g.Do("wait 6");
+            Assert.Contains("Free Game run automatically!", g.Output);
+            g.Do("wait 2");
+            Assert.Contains("GuiGamesleft: 11", g.Output);
+            g.Do("wait 62");
+            Assert.Contains("[basegame", g.Output);
+            Assert.Contains("GuiGamesleft: 14", g.Output);
+            Assert.True(GameState.credit >= 700, "free games took a stake: " + GameState.credit);
+            Assert.Equal((2, 0), (GameState.level, GameState.freegames));
+        }
+    }
+
+    [Fact]
+    public void CasinoFreeGamesEndOnTheCasinoBaseGame()
+    {
+        using (var g = new Game("mainmenue", seed: 3))
+        {
+            SpinToPickScreen(g, "Casino");
+            PickAll(g);
+            g.Do("key p");
+            g.Do("wait 70");
+            Assert.Contains("[basecasino", g.Output);
+            Assert.Equal(2, GameState.level);
+        }
+    }
+
+    // Left with YES on the pick screen after one pick, saved by Exit, then a new start of the
+    // program with the same PlayerPrefs: Casino, YES to resume.
+    [Fact]
+    public void SavedCasinoGameResumesOnThePickScreenAfterARestart()
+    {
+        using (var first = new Game("mainmenue", seed: 3))
+        {
+            SpinToPickScreen(first, "Casino");
+            first.Do("mouse pot1");
+            first.Do("wait 1");
+            first.Do("click Main Menue");
+            first.Do("wait 1");
+            first.Do("click YES");
+            first.Do("wait 6");
+            first.Do("click Exit");
+            first.Do("wait 2");
+            first.Do("click YES");
+            using (var g = new Game("mainmenue", seed: 3, prefs: first.Prefs))
+            {
+                g.Do("wait 6");
+                g.Do("click Casino");
+                g.Do("wait 1");
+                g.Do("click YES");
+                g.Do("wait 9");
+                Assert.Contains("[pickscreen", g.Output);
+                Assert.Contains("Guipicksleft: 2 | Guifreegames: 6", g.Output);
+                Assert.Equal(700, GameState.credit);
+                g.Do("mouse pot1");
+                Assert.Contains("Guipicksleft: 2 | Guifreegames: 6", g.Output);
+            }
+        }
+    }
+
+    [Fact]
+    public void CasinoGameLeftInFreeGamesResumesInFreeGames()
+    {
+        using (var g = new Game("mainmenue", seed: 3))
+        {
+            SpinToPickScreen(g, "Casino");
+            PickAll(g);
+            g.Do("click Main Menue");
+            g.Do("wait 1");
+            g.Do("click YES");
+            g.Do("wait 6");
+            g.Do("click Casino");
+            g.Do("wait 1");
+            g.Do("click YES");
+            g.Do("wait 5");
+            Assert.Contains("[freegame", g.Output);
+            Assert.Contains("GuiGamesleft: 12", g.Output);
+            Assert.Equal(700, GameState.credit);
+        }
+    }
+}
