@@ -58,6 +58,7 @@ namespace Play
                     int n = 1, space = arg.LastIndexOf(' ');
                     if (space > 0 && int.TryParse(arg.Substring(space + 1), out n)) arg = arg.Substring(0, space);
                     else n = 1;
+                    if (arg == "\"\"") arg = ""; // click "" N: a toggle drawn without a label (the pay ways)
                     return Click(arg, n) ? Screen() : $"no button '{arg}'{(n > 1 ? " #" + n : "")} on screen";
                 case "type":
                     return Type(arg) ? Screen() : "no text field on screen";
