@@ -159,8 +159,6 @@ namespace UnityEngine
 
         public void SetTextureOffset(string propertyName, Vector2 offset) => offsets[propertyName] = offset;
         public void SetTextureScale(string propertyName, Vector2 scale) => scales[propertyName] = scale;
-        public Vector2 GetTextureOffset(string propertyName) => offsets.TryGetValue(propertyName, out var v) ? v : new Vector2(0, 0);
-        public Vector2 GetTextureScale(string propertyName) => scales.TryGetValue(propertyName, out var v) ? v : new Vector2(1, 1);
     }
 
     public class Texture : Object { }
