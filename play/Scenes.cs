@@ -43,7 +43,7 @@ namespace Play
             ["pickscreen"] = new[] { "GameState", "Pot1Piece", "Pot2Piece", "Pot3Piece", "PotFour", "PotFive", "pickscreen", "guipickscreen", "ScatterController", "HelpPanel", "transition" },
             ["hsquick"] = new[] { "GameState", "highquick", "guihiquick", "transition" },
             ["hscas"] = new[] { "GameState", "highcasino", "guihicas", "transition" },
-            ["hsmagic"] = new[] { "GameState", "guihimagic", "transition" },
+            ["hsmagic"] = new[] { "GameState", "highmagic", "guihimagic", "transition" },
             ["globalhighscore"] = new[] { "GameState", "globalhighscore", "submit", "md5hash", "transition" },
         };
 

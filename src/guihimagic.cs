@@ -31,8 +31,6 @@ public class guihimagic : MonoBehaviour {
 	
 	void Start (){
 		
-		// The level transition's fade-in reads for this screen (highquick and highcasino set theirs).
-		GameState.level = 82;
 		// Begins at zero so the music fades in rather than starting at full level.
 		GameState.volume = 0;
 		if (PlayerPrefs.HasKey("savvolume"))

@@ -4,14 +4,14 @@ using Xunit;
 
 public class HighScoreTests
 {
-    // a saved quick and casino table, as the main menu's Exit writes them
+    // a saved quick, casino and magic table, as the main menu's Exit writes them
     static string SavedTables()
     {
         var prefs = Path.Combine(Path.GetTempPath(), "game-test-" + Guid.NewGuid().ToString("N") + ".prefs");
         var lines = new List<string> { "savplayername\ts\tNeo" };
         string[] names = { "A", "B", "C", "D", "E" };
         int[] values = { 300, 150, 90, 50, 20 };
-        foreach (var table in new[] { "quick", "cas" })
+        foreach (var table in new[] { "quick", "cas", "magic" })
             for (int i = 0; i < 5; i++)
             {
                 lines.Add($"sav{table}pos{i + 1}name\ts\t{names[i]}");
@@ -73,20 +73,32 @@ public class HighScoreTests
     }
 
     [Fact]
-    public void MagicScreenButtonsLeadBack()
+    public void MagicScoreGoesIntoItsPlaceIsShownAndSavedAndPlayAgainStartsMagic()
     {
+        const string table = "magicpos2val: 150 | magicpos3name: C | magicpos3val: 90 | magicpos4name: Neo | magicpos4val: 86 | magicpos5name: D | magicpos5val: 50";
+        using (var g = new Game("mainmenue", prefs: SavedTables()))
+        {
+            GameState.credit = 86; // a magic game's end credit, between 90 and 50
+            g.Do("load hsmagic");
+            Assert.Contains(table, Texts(g.Output));
+            g.Do("wait 5");
+            g.Do("click Main Menue");
+            g.Do("wait 6");
+            g.Do("click Highscore");
+            Assert.Contains(table, Texts(g.Do("wait 6")));
+            g.Do("click Main Menue");
+            g.Do("wait 6");
+            g.Do("click Exit");
+            g.Do("wait 1");
+            g.Do("click YES");
+            Assert.Contains("savmagicpos4name\ts\tNeo\nsavmagicpos4val\ti\t86\nsavmagicpos5name\ts\tD\nsavmagicpos5val\ti\t50\n", File.ReadAllText(g.Prefs));
+        }
         using (var g = new Game("hsmagic"))
         {
             g.Do("wait 5");
             g.Do("click Play Again");
             Assert.Contains("GuiGamesleft: 15", g.Do("wait 5"));
             Assert.Equal(2, GameState.gamemode);
-        }
-        using (var g = new Game("hsmagic"))
-        {
-            g.Do("wait 5");
-            g.Do("click Main Menue");
-            Assert.Contains("[mainmenue", g.Do("wait 5"));
         }
     }
 
