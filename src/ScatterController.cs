@@ -977,7 +977,7 @@ transscript.StartCoroutine(transscript.base2pick());
 	}else
 	{
 	yield return new WaitForSeconds(0.05f);
-	standbyhelp01();
+	StartCoroutine(standbyhelp01());
 	}
 	}
 
@@ -1074,8 +1074,11 @@ guibasescript.playbutty = 51;
 	}
 	
 	}
-	public virtual void standbyhelp01()
+	public virtual IEnumerator standbyhelp01()
 				{
+	while(GameState.helpaktiv != 0)
+	yield return new WaitForSeconds(0.1f);
+	StartCoroutine(playscatter());
 	}
 	
 	/// <summary>

@@ -59,6 +59,31 @@ public class ScatterTests
         }
     }
 
+    // Seed 18: the first Magic spin pays line 1, then finds five scatters; Help opened during the
+    // line win is still open at the scatter check.
+    [Fact]
+    public void ScattersFoundWhileHelpIsOpenArePaidOnceHelpCloses()
+    {
+        using (var g = new Game("mainmenue", seed: 18))
+        {
+            g.Do("wait 6");
+            g.Do("click Magic");
+            g.Do("wait 5");
+            g.Do("key p");
+            g.Do("wait 21.3");
+            Assert.Contains("Line 1 wins from left to right 150", g.Output);
+            g.Do("click Help");
+            g.Do("wait 3");
+            Assert.DoesNotContain("Scatter", g.Output);
+            g.Do("click Leave Help");
+            g.Do("wait 1");
+            Assert.Contains("GuiInfoline: 5 x Scatter = 2000", g.Output);
+            Assert.Equal(250 + 2000, GameState.credit);
+            g.Do("wait 6");
+            Assert.Contains("[pickscreen", g.Output);
+        }
+    }
+
     [Fact]
     public void PicksGiveFreeGamesOncePerPotAndLoadTheFreeGame()
     {
