@@ -12,7 +12,7 @@ public partial class WinLineController : MonoBehaviour {
 		Line1Point1.renderer.material = line1defMaterial;  
 	}
 		
-#if false // repeats: Aniw3p1 (under the name checkline25), blinkwl01p1/p2, pause_line01/rtl are built from WinLineController.cs
+#if false // repeats: Aniw3p1 (under the name checkline25), blinkwl01p1/p2, pause_line012/rtl2 (under the names pause_line01/rtl) are built from WinLineController.cs
 	//  check for line 1 and line 25 -----------------START---------
 	public IEnumerator checkline25()
  	{

@@ -109,7 +109,7 @@ public partial class checkline6 : MonoBehaviour {
 		}
 	}
 
-#if false // repeats of pause_line01, pause_line01rtl and checkline06rtl, which checkline6.cs and checkline6.4.cs hold
+#if false // repeats of pause_line012, pause_line01rtl2 and checksymb0l6 (under the names pause_line01, pause_line01rtl and checkline06rtl), which checkline6.cs holds
 	public virtual IEnumerator pause_line01 (  )  {
 		yield return new WaitForSeconds(0.1f)			;
 		StartCoroutine( pause_line01() )				;

@@ -953,6 +953,9 @@ public class init_mainmenue : MonoBehaviour
                 GameState.credit = 100;
                 GameState.cascredit = 100;
                 GameState.cashighscore = 100;
+                GameState.lastwin = 0;
+                GameState.nrwlines = 1;
+                GameState.Bet = 1;
 
                 transscript.StartCoroutine(transscript.transmain2basecas());
             }
@@ -1009,6 +1012,9 @@ public class init_mainmenue : MonoBehaviour
                 GameState.credit = 100;
                 GameState.cascredit = 100;
                 GameState.cashighscore = 100;
+                GameState.lastwin = 0;
+                GameState.nrwlines = 1;
+                GameState.Bet = 1;
 			
 				transscript.StartCoroutine(transscript.transmain2basecas());
         }

@@ -29,14 +29,15 @@ public class symbolchange : MonoBehaviour
     public int pickcell;
 
     /// <summary>
-    /// The first pick round gets the difficulty's time; bannertoitem sets it again for each round
-    /// after.
+    /// The first pick round gets the difficulty's time (6 s in modes 3 and up); bannertoitem sets
+    /// it again for each round after.
     /// </summary>
     public virtual void Start()
     {
         if(GameState.diff==1) GameState.picktime = 16;
         if(GameState.diff==2) GameState.picktime = 11;
         if(GameState.diff==3) GameState.picktime = 6;
+        if(GameState.gamemode>=3) GameState.picktime = 6;
     }
 
     public virtual void init_timer_picktime()

@@ -243,7 +243,7 @@ public class transition : MonoBehaviour
                                                    if(PlayerPrefs.HasKey("savcaspot3picked")){GameState.caspot3picked = PlayerPrefs.GetInt("savcaspot3picked");}
                                                    if(PlayerPrefs.HasKey("savcaspot4picked")){GameState.caspot4picked = PlayerPrefs.GetInt("savcaspot4picked");}
                                                    if(PlayerPrefs.HasKey("savcaspot5picked")){GameState.caspot5picked = PlayerPrefs.GetInt("savcaspot5picked");}
-                                                   if(PlayerPrefs.HasKey("savcasfregames")){GameState.casfreegames = PlayerPrefs.GetInt("savcasfregames");}
+                                                   if(PlayerPrefs.HasKey("savcasfreegames")){GameState.casfreegames = PlayerPrefs.GetInt("savcasfreegames");}
                                                    if(PlayerPrefs.HasKey("savcaspots")){GameState.caspotsleft = PlayerPrefs.GetInt("savcaspots");}
 
                             // The pick screen's remaining picks come from the restored count of

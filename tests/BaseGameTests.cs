@@ -84,6 +84,23 @@ public class BaseGameTests
     }
 
     [Fact]
+    public void NewCasinoGameStartsAtOneLineAndBetOneAfterAQuickGameAtMore()
+    {
+        using (var g = Start("Quick"))
+        {
+            (GameState.nrwlines, GameState.Bet) = (10, 5);
+            g.Do("click Main Menue");
+            g.Do("wait 1");
+            g.Do("click YES");
+            g.Do("wait 8");
+            g.Do("click Casino");
+            g.Do("wait 5");
+            Assert.Equal("basecasino", Engine.SceneName);
+            Assert.Equal(("1", "1", "1"), (Shown("Lines:"), Shown("Bet:"), Shown("Tot. Bet:")));
+        }
+    }
+
+    [Fact]
     public void SpinTakesTheBetAndCountsDownOnce()
     {
         using (var g = Start("Quick"))
