@@ -34,10 +34,16 @@ public class symbolchange : MonoBehaviour
     /// </summary>
     public virtual void Start()
     {
-        if(GameState.diff==1) GameState.picktime = 16;
-        if(GameState.diff==2) GameState.picktime = 11;
-        if(GameState.diff==3) GameState.picktime = 6;
-        if(GameState.gamemode>=3) GameState.picktime = 6;
+        if (GameState.gamemode < 3)
+        {
+            if(GameState.diff==1) GameState.picktime = 16;
+            if(GameState.diff==2) GameState.picktime = 11;
+            if(GameState.diff==3) GameState.picktime = 6;
+        }
+        else
+        {
+            GameState.picktime = 6;
+        }
     }
 
     public virtual void init_timer_picktime()
