@@ -154,7 +154,7 @@ namespace Play
             foreach (var o in Engine.Objects)
             {
                 var mesh = o.GetComponent<TextMesh>();
-                if (mesh != null && !string.IsNullOrEmpty(mesh.text) && o.renderer.enabled && o.renderer.material.color.a > 0)
+                if (mesh != null && !string.IsNullOrEmpty(mesh.text) && o.renderer.material.color.a > 0)
                     texts.Add($"{o.name}: {Flat(mesh.text)}");
                 var gui = o.GetComponent<GUIText>();
                 if (gui != null && !string.IsNullOrEmpty(gui.text)) texts.Add($"{o.name}: {Flat(gui.text)}");

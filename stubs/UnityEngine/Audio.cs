@@ -3,11 +3,7 @@ using System.Globalization;
 
 namespace UnityEngine
 {
-    public class AudioClip : Object
-    {
-        public AudioClip() { }
-        public AudioClip(string name) { this.name = name; }
-    }
+    public class AudioClip : Object { }
 
     public class AudioSource : Behaviour
     {

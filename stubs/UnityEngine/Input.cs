@@ -47,9 +47,6 @@ namespace UnityEngine
     {
         // max is exclusive; min when the range is empty
         public static int Range(int min, int max) => min >= max ? min : Engine.random.Next(min, max);
-
-        // both ends inclusive
-        public static float Range(float min, float max) => min + (float)Engine.random.NextDouble() * (max - min);
     }
 
     public static class QualitySettings

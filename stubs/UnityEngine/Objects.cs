@@ -28,7 +28,6 @@ namespace UnityEngine
         public override string name { get => owner?.name; set { if (owner != null) owner.name = value; } }
 
         public T GetComponent<T>() => owner.GetComponent<T>();
-        public Component GetComponent(Type type) => owner.GetComponent(type);
     }
 
     public class Behaviour : Component
@@ -112,7 +111,6 @@ namespace UnityEngine
     {
         Material mat;
         bool owned;
-        public bool enabled = true;
 
         // Never null: a renderer starts with a material of its own. As in Unity, reading it when an
         // assigned (shared) material is in place first makes this renderer its own copy.
@@ -145,14 +143,12 @@ namespace UnityEngine
         readonly Dictionary<string, Vector2> scales = new Dictionary<string, Vector2>();
 
         public Color color = Color.white;
-        public Texture mainTexture;
 
         public Material() { }
         public Material(Material source)
         {
             name = source.name;
             color = source.color;
-            mainTexture = source.mainTexture;
             foreach (var kv in source.offsets) offsets[kv.Key] = kv.Value;
             foreach (var kv in source.scales) scales[kv.Key] = kv.Value;
         }

@@ -37,11 +37,9 @@ namespace UnityEngine
 
         public static bool HasKey(string key) => Values.ContainsKey(key);
         public static void SetInt(string key, int value) => Values[key] = value;
-        public static int GetInt(string key) => GetInt(key, 0);
-        public static int GetInt(string key, int defaultValue) => Values.TryGetValue(key, out var v) && v is int n ? n : defaultValue;
+        public static int GetInt(string key) => Values.TryGetValue(key, out var v) && v is int n ? n : 0;
         public static void SetString(string key, string value) => Values[key] = value ?? "";
-        public static string GetString(string key) => GetString(key, "");
-        public static string GetString(string key, string defaultValue) => Values.TryGetValue(key, out var v) && v is string s ? s : defaultValue;
+        public static string GetString(string key) => Values.TryGetValue(key, out var v) && v is string s ? s : "";
 
         public static void Save()
         {

@@ -11,12 +11,9 @@ namespace UnityEngine
         static readonly HttpClient client = new HttpClient { Timeout = TimeSpan.FromSeconds(30) };
         readonly Task<string> request;
 
-        public readonly string url;
-
         // the request starts at once
         public WWW(string url)
         {
-            this.url = url;
             request = Fetch(url);
         }
 
@@ -27,8 +24,6 @@ namespace UnityEngine
             if (!response.IsSuccessStatusCode) throw new HttpRequestException((int)response.StatusCode + " " + response.ReasonPhrase);
             return body;
         }
-
-        public bool isDone => request.IsCompleted;
 
         public string text => request.IsCompletedSuccessfully ? request.Result : "";
 
