@@ -149,7 +149,7 @@ namespace Play
                     case "VerticalSlider": Line("slider", c.Value.ToString("0.###", CultureInfo.InvariantCulture)); break;
                     default: Line(c.Kind.ToLowerInvariant(), Flat(c.Text)); break;
                 }
-            // TextMesh (unless faded out) and GUIText texts, several to a line
+            // TextMesh (unless faded out) and GUIText texts, on one line
             var texts = new List<string>();
             foreach (var o in Engine.Objects)
             {
@@ -159,13 +159,7 @@ namespace Play
                 var gui = o.GetComponent<GUIText>();
                 if (gui != null && !string.IsNullOrEmpty(gui.text)) texts.Add($"{o.name}: {Flat(gui.text)}");
             }
-            string row = null;
-            foreach (var t in texts)
-            {
-                if (row != null && row.Length + t.Length > 90) { Line("text", row); row = null; }
-                row = row == null ? t : row + " | " + t;
-            }
-            if (row != null) Line("text", row);
+            if (texts.Count > 0) Line("text", string.Join(" | ", texts));
             foreach (var s in Counted(Engine.TakeSounds())) Line("sound", s);
             foreach (var e in Counted(Engine.TakeErrors())) Line("error", e);
             if (Engine.QuitRequested) Line("quit", "Application.Quit");

@@ -21,9 +21,6 @@ public class HighScoreTests
         return prefs;
     }
 
-    // the screen's texts as one line (Session wraps them into rows)
-    static string Texts(string screen) => screen.Replace("\n  text    ", " | ");
-
     static int FreePort()
     {
         var l = new TcpListener(IPAddress.Loopback, 0);
@@ -40,7 +37,7 @@ public class HighScoreTests
         using (var g = new Game("mainmenue", prefs: SavedTables()))
         {
             g.Do("load hsquick"); // credit 100 lands between 150 and 90
-            Assert.Contains("quickpos2val: 150 | quickpos3name: Neo | quickpos3val: 100 | quickpos4name: C | quickpos4val: 90 | quickpos5name: D | quickpos5val: 50", Texts(g.Output));
+            Assert.Contains("quickpos2val: 150 | quickpos3name: Neo | quickpos3val: 100 | quickpos4name: C | quickpos4val: 90 | quickpos5name: D | quickpos5val: 50", g.Output);
             Assert.DoesNotContain("quickpos3name", g.Do("wait 0.8")); // the new row blinks
             Assert.Contains("quickpos3name: Neo", g.Do("wait 0.3"));
             g.Do("wait 4");
@@ -55,7 +52,7 @@ public class HighScoreTests
         {
             g.Do("wait 6");
             g.Do("click Highscore");
-            Assert.Contains("quickpos3name: Neo | quickpos3val: 100", Texts(g.Do("wait 6")));
+            Assert.Contains("quickpos3name: Neo | quickpos3val: 100", g.Do("wait 6"));
         }
     }
 
@@ -65,7 +62,7 @@ public class HighScoreTests
         using var g = new Game("mainmenue", prefs: SavedTables());
         GameState.cashighscore = 300; // a tie goes above the older entry
         g.Do("load hscas");
-        Assert.Contains("caspos1name: Neo | caspos1val: 300 | caspos2name: A | caspos2val: 300 | caspos3name: B | caspos3val: 150 | caspos4name: C | caspos4val: 90 | caspos5name: D | caspos5val: 50", Texts(g.Output));
+        Assert.Contains("caspos1name: Neo | caspos1val: 300 | caspos2name: A | caspos2val: 300 | caspos3name: B | caspos3val: 150 | caspos4name: C | caspos4val: 90 | caspos5name: D | caspos5val: 50", g.Output);
         g.Do("wait 5");
         g.Do("click Play Again");
         Assert.Contains("[basecasino", g.Do("wait 5"));
@@ -111,7 +108,7 @@ public class HighScoreTests
         using var g = new Game("globalhighscore", scores: server.Url);
         Assert.Contains("Score submitted!!!", g.Do("mouse submit"));
         g.Do("wait 2");
-        Assert.Contains("Your Rank: 2 | rank1name: Ann | rank1score: 500 | rank2name: Anonym | rank2score: 100", Texts(g.Output));
+        Assert.Contains("Your Rank: 2 | rank1name: Ann | rank1score: 500 | rank2name: Anonym | rank2score: 100", g.Output);
         g.Do("mouse");
         g.Do("mouse submit");
         g.Do("wait 3");
