@@ -120,7 +120,7 @@ public class ScatterTests
             g.Do("wait 62");
             Assert.Contains("[basegame", g.Output);
             Assert.Contains("GuiGamesleft: 14", g.Output);
-            Assert.True(GameState.credit >= 700, "free games took a stake: " + GameState.credit);
+            Assert.Equal(925, GameState.credit); // 700 and what the free games won (seed 3): no stake taken
             Assert.Equal((2, 0), (GameState.level, GameState.freegames));
         }
     }
