@@ -16,35 +16,39 @@ public class LineTests
 
     const int Bet = 2;
 
-    // A Quick game with line lines at bet 2. Spin one: symbol on the line's five cells, one way;
-    // spin two: symbol on the line's reels 3 to 5 only, two ways. Every other cell holds a filler
-    // symbol of its reel, five different ones, none 0 (wild and scatter), so no other run of three
-    // forms. The chain starts at checkline01, as walze5 starts it, and runs to the scatter check.
-    // five and three are the table's pays for the symbol; alsoFive and alsoThree what an earlier
-    // line that shares the cells pays in the same spin.
-    static void Pays(int line, int symbol, int five, int three, int alsoFive, int alsoThree)
+    // A Quick game with line lines at bet 2. Spin one: the line's reels 3 to 5 only, two ways;
+    // spin two: the line's five cells, one way. cells gives them, reels 1 to 5 (W: the wild, 0);
+    // by default symbol five times. Every other cell holds 9, which the reels never show and no
+    // line pays, so no other run of three forms. The chain starts at checkline01, as walze5
+    // starts it, and runs to the scatter check. five and three are the table's pays for the
+    // symbol; alsoFive and alsoThree what an earlier line that shares the cells, or the line's
+    // wild check after a win led by three wilds, pays in the same spin. Three wilds are three
+    // scatters too: that spin ends in the scatter bonus (600, no stake taken), so it comes last.
+    static void Pays(int line, int symbol, int five, int three, int alsoFive, int alsoThree, string cells = null)
     {
+        var values = (cells ?? new string((char)('0' + symbol), 5)).Select(c => c == 'W' ? 0 : c - '0').ToArray();
         using (var g = new Game("mainmenue"))
         {
             g.Do("wait 5");
             g.Do("click Quick");
             g.Do("wait 2");
-            Spin(g, line, symbol, 1, "left to right", five, alsoFive);
-            Spin(g, line, symbol, 2, "right to left", three, alsoThree);
+            Spin(g, line, values, 2, "right to left", three, alsoThree);
+            Spin(g, line, values, 1, "left to right", five, alsoFive);
         }
     }
 
-    static void Spin(Game g, int line, int symbol, int ways, string side, int pay, int alsoPaid)
+    static void Spin(Game g, int line, int[] values, int ways, string side, int pay, int alsoPaid)
     {
         var gs = g.Get<GameState>();
-        var filler = Enumerable.Range(1, 8).Where(v => v != symbol).ToArray();
+        int wilds = 0;
         for (int reel = 1; reel <= 5; reel++)
         {
             var walze = Play.Session.Find("walze" + reel);
             for (int row = 1; row <= 3; row++)
             {
-                bool onLine = Rows[line - 1][reel - 1] == row && (ways == 1 || reel >= 3);
-                walze.GetType().GetField($"valw{reel}p{row}").SetValue(walze, onLine ? symbol : filler[reel - 1]);
+                int value = Rows[line - 1][reel - 1] == row && (ways == 1 || reel >= 3) ? values[reel - 1] : 9;
+                if (value == 0) wilds++;
+                walze.GetType().GetField($"valw{reel}p{row}").SetValue(walze, value);
             }
         }
         (GameState.nrwlines, GameState.Bet, GameState.paysides) = (line, Bet, ways);
@@ -57,11 +61,14 @@ public class LineTests
         string wins = $"Line {line} wins from {side} {pay * Bet}";
         for (int i = 0; i < 40 && gs.GuiInfoline.text != wins; i++) g.Do("wait 0.1");
         Assert.Equal(wins, gs.GuiInfoline.text);
-        for (int i = 0; i < 40 && gs.gamerun != 0; i++) g.Do("wait 0.1");
-        Assert.Equal(0, gs.gamerun);
-        Assert.Equal("Press Keyboard Button P or Button Play!", gs.GuiInfoline.text);
-        Assert.Equal((credit + (pay + alsoPaid) * Bet - GameState.totbet).ToString(), gs.creditstrg);
-        Assert.Equal(((pay + alsoPaid) * Bet).ToString(), gs.lastwinstrg);
+        bool bonus = wilds >= 3;
+        string end = bonus ? "3 x Scatter = 600" : "Press Keyboard Button P or Button Play!";
+        for (int i = 0; i < 40 && gs.GuiInfoline.text != end; i++) g.Do("wait 0.1");
+        Assert.Equal(end, gs.GuiInfoline.text);
+        Assert.Equal(bonus ? 1 : 0, gs.gamerun);
+        int won = (pay + alsoPaid) * Bet + (bonus ? 600 : 0);
+        Assert.Equal((credit + won - (bonus ? 0 : GameState.totbet)).ToString(), gs.creditstrg);
+        Assert.Equal(won.ToString(), gs.lastwinstrg);
     }
 
     [Theory]
@@ -100,6 +107,10 @@ public class LineTests
     [InlineData(23, 7, 100, 30, 0, 0)]
     [InlineData(24, 8, 100, 30, 100, 30)]
     [InlineData(25, 1, 1000, 300, 0, 0)]
-    public void Lines18To25PayTheTableBothWays(int line, int symbol, int five, int three, int alsoFive, int alsoThree) =>
-        Pays(line, symbol, five, three, alsoFive, alsoThree);
+    [InlineData(20, 2, 750, 225, 450, 225, "22W2W")]
+    [InlineData(20, 2, 750, 225, 450, 225, "222WW")]
+    [InlineData(23, 2, 750, 225, 600, 0, "WWW22")]
+    [InlineData(24, 8, 100, 30, 100 + 600 + 600, 30, "WWW88")]
+    public void Lines18To25PayTheTableBothWays(int line, int symbol, int five, int three, int alsoFive, int alsoThree, string cells = null) =>
+        Pays(line, symbol, five, three, alsoFive, alsoThree, cells);
 }
