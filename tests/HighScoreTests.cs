@@ -77,12 +77,12 @@ public class HighScoreTests
         {
             GameState.credit = 86; // a magic game's end credit, between 90 and 50
             g.Do("load hsmagic");
-            Assert.Contains(table, Texts(g.Output));
+            Assert.Contains(table, g.Output);
             g.Do("wait 5");
             g.Do("click Main Menue");
             g.Do("wait 6");
             g.Do("click Highscore");
-            Assert.Contains(table, Texts(g.Do("wait 6")));
+            Assert.Contains(table, g.Do("wait 6"));
             g.Do("click Main Menue");
             g.Do("wait 6");
             g.Do("click Exit");
