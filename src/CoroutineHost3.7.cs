@@ -34,9 +34,10 @@ public partial class CoroutineHost3 : MonoBehaviour
         else
         {
             yield return new WaitForSeconds(0.1f);
-            // The retry runs as a new coroutine; this one still falls through to the linecheck and
-            // newwin checks below using the values just reset.
+            // The retry runs as a new coroutine; this one ends here so the linecheck and newwin
+            // checks below run only once the line has been scored.
             StartCoroutine(pause_line01rtl());
+            yield break;
         }
         // linecheck still 2000 means no branch below matched, so control passes on to
         // checksymb0l23rtl; any match sets it to 2 or 201 and skips that call.
