@@ -2610,6 +2610,7 @@ public partial class CoroutineRunner : MonoBehaviour {
             // again before repeating the help check, and scoring happens in whichever instance
             // finds help closed.
             StartCoroutine(pause_line01rtl());
+            yield break;
         }
         // Runs only when no block matched. For example, reading 0,0,0,0 and then a value outside 0
         // to 8 at valw1p1 matches nothing, leaving linecheck at 2000 and newwin at 0. So does any
