@@ -38,6 +38,7 @@ public class HelpPanel : MonoBehaviour
     public int help3buttposy;
     public Rect help3buttRect;
     public GameObject mainlogo;
+    private bool helpclosing;
     public HelpPanel()
     {
         playbutty=70;
@@ -111,8 +112,8 @@ public class HelpPanel : MonoBehaviour
             basegamescript.StartCoroutine(basegamescript.layoutgo());
             AudioSource.PlayClipAtPoint(initscript.menuecomesnd,Camera.main.transform.position,GameState.volume);
         } 
-        // helpaktiv is 1 from the start of the opening until the close animation lands on width
-        // 40.
+        // helpaktiv is 1 from the start of the opening until the close animation shrinks to width
+        // 40 or below.
         GameState.helpaktiv=1;
         // Page 1 is shown first, so its button is parked at helpbuttoutRect. That rect has zero
         // size and a y offset of about -5000, so it never draws where it can be clicked.
@@ -122,8 +123,10 @@ public class HelpPanel : MonoBehaviour
         helpRect=new Rect(Screen.width - (Screen.width / 2) - 320, Screen.height - (Screen.height / 2) - 240, helpxwide, helpywide);
         exithelpbuttRect=new Rect(helpxwide - (ExitButtonX), helpywide - (exitbuttposy), 0, 0);
         // Grows 20 px wide and 15 px tall per frame, keeping 4:3, and reaches exactly 640x480
-        // after 32 frames. The loop stops only because 640 is a multiple of 20.
-        while (helpxwide<640) {
+        // after 32 frames, unless SlideHelpOut begins a close first. The loop stops at 640 only
+        // because 640 is a multiple of 20.
+        helpclosing=false;
+        while (helpxwide<640 && !helpclosing) {
             helpxwide=helpxwide + 20;
             helpywide=helpywide + 15;
             buttwide=buttwide + 3;
@@ -155,6 +158,7 @@ public class HelpPanel : MonoBehaviour
     }
     public virtual IEnumerator SlideHelpOut()
     {
+        helpclosing=true;
         if (GameState.level==1)
             StartCoroutine(logocome());
         if (GameState.level==2 || GameState.level==4) {
@@ -163,10 +167,10 @@ public class HelpPanel : MonoBehaviour
         } 
         if (GameState.level==3)
             pickscreenscript.StartCoroutine(pickscreenscript.buttcome());
-        // Shrinks 40x30 per frame, so 640x480 reaches 40 after 15 frames. The helpxwide==40 branch
-        // only fires if the width was a multiple of 40 when the close began. A close started
-        // during the opening animation can miss it and leave helpaktiv set and the cameras off.
-        while (helpxwide>40) {
+        // Shrinks 40x30 per frame, so 640x480 reaches 40 after 15 frames. The reset branch fires
+        // once the width drops to 40 or below, so a close begun mid-opening (helpcome stops
+        // growing) also resets.
+        while (helpxwide>0) {
             helpxwide=helpxwide - 40;
             helpywide=helpywide - 30;
             buttwide=buttwide - 6;
@@ -179,7 +183,7 @@ public class HelpPanel : MonoBehaviour
             exithelpbuttRect=new Rect(helpxwide - (ExitButtonX), helpywide - (exitbuttposy), buttwide, buttheight);
             help2buttRect=new Rect(helpxwide - helpxwide + help2buttposx, helpywide - (exitbuttposy), buttwide, buttheight);
             help3buttRect=new Rect(helpxwide - helpxwide + help3buttposx, helpywide - (exitbuttposy), buttwide, buttheight);
-            if (helpxwide==40) {
+            if (helpxwide<=40) {
                 if (GameState.level==2 || GameState.level==4) {
                     initscript.maincamera.enabled=true;
                     initscript.slotcam.enabled=true;

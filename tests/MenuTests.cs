@@ -98,6 +98,15 @@ public class MenuTests
             g.Do("wait 1");
             Assert.Contains("button  2/3\n  button  3/3\n", g.Output);
             Assert.Same(g.Get<HelpPanel>().bghelp1, g.Get<HelpPanel>().bghelpdefault);
+            // Left while it still opens: it closes and stays closed.
+            g.Do("click Leave Help");
+            g.Do("wait 1.5");
+            g.Do("click Help");
+            g.Do("click Leave Help");
+            g.Do("wait 1.5");
+            AssertMenu(g, true);
+            Assert.DoesNotContain("Leave Help", g.Output);
+            Assert.Equal(0, GameState.helpaktiv);
         }
     }
 
