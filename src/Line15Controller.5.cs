@@ -3131,9 +3131,10 @@ public partial class Line15Controller : MonoBehaviour {
 		
 		// Each retry is a new coroutine instance that repeats the resets above and tests helpaktiv
 		// again, so polling goes on every 0.1 s until it reads 0. StartCoroutine runs the new
-		// instance up to its first yield before returning. The checks after this branch therefore
-		// read the linecheck and newwin values that instance has just set.
+		// instance up to its first yield before returning. This instance then ends, so the checks
+		// after this branch run only in the instance that tested the line.
 		StartCoroutine(pause_line01rtl());   
+		yield break;
 		
        }
 
