@@ -450,7 +450,7 @@ public partial class LineSymbolController2 : MonoBehaviour
 				GameState.newwin = 0;
 				controller.initscript.linecheck = 2000;
 
-				if (controller.walze1scr.valw1p1 == 0 && controller.walze2scr.valw2p1 == 0 && controller.walze3scr.valw3p3 == 0)
+				if (controller.walze1scr.valw1p1 == 0 && controller.walze2scr.valw2p1 == 0 && controller.walze3scr.valw3p1 == 0)
 				{
 					controller.StartCoroutine_Auto(controller.blinkwl01p1());
 					controller.initscript.linecheck = 2;
