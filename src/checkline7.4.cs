@@ -3112,6 +3112,7 @@ public partial class checkline7 : MonoBehaviour
 			// control passes to pause_line01rtl.
 			yield return new WaitForSeconds (0.1f);
 			StartCoroutine (pause_line01rtl ());
+			yield break;
 		}
 		// Still 2000 means no block below the help test matched, including when every position
 		// holds a value outside 0 to 8.
