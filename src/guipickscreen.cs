@@ -67,6 +67,10 @@ public class guipickscreen : MonoBehaviour {
 
 	public guipickscreen()
 	{
+	}
+
+	void Awake()
+	{
 		leavRect = new Rect(Screen.width - (Screen.width / 2) - (150), helppos, leavxwide, leavywide);
 	}
 
