@@ -610,6 +610,21 @@ public class init_mainmenue : MonoBehaviour
             if (PlayerPrefs.HasKey("savcaspots"))
                 GameState.caspotsleft = PlayerPrefs.GetInt("savcaspots");
 
+            if (PlayerPrefs.HasKey("savcaspot1picked"))
+                GameState.caspot1picked = PlayerPrefs.GetInt("savcaspot1picked");
+
+            if (PlayerPrefs.HasKey("savcaspot2picked"))
+                GameState.caspot2picked = PlayerPrefs.GetInt("savcaspot2picked");
+
+            if (PlayerPrefs.HasKey("savcaspot3picked"))
+                GameState.caspot3picked = PlayerPrefs.GetInt("savcaspot3picked");
+
+            if (PlayerPrefs.HasKey("savcaspot4picked"))
+                GameState.caspot4picked = PlayerPrefs.GetInt("savcaspot4picked");
+
+            if (PlayerPrefs.HasKey("savcaspot5picked"))
+                GameState.caspot5picked = PlayerPrefs.GetInt("savcaspot5picked");
+
 
 
             if (PlayerPrefs.HasKey("savmagicstatus"))

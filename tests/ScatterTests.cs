@@ -139,8 +139,8 @@ public class ScatterTests
         }
     }
 
-    // Left with YES on the pick screen after one pick, saved by Exit, then a new start of the
-    // program with the same PlayerPrefs: Casino, YES to resume.
+    // Left with YES on the pick screen after one pick, saved by Exit, a new start of the program
+    // with the same PlayerPrefs that saves by Exit again, then another: Casino, YES to resume.
     [Fact]
     public void SavedCasinoGameResumesOnThePickScreenAfterARestart()
     {
@@ -156,18 +156,26 @@ public class ScatterTests
             first.Do("click Exit");
             first.Do("wait 2");
             first.Do("click YES");
-            using (var g = new Game("mainmenue", seed: 3, prefs: first.Prefs))
+            // A start that only saves with Exit keeps the picked pots.
+            using (var second = new Game("mainmenue", seed: 3, prefs: first.Prefs))
             {
-                g.Do("wait 6");
-                g.Do("click Casino");
-                g.Do("wait 1");
-                g.Do("click YES");
-                g.Do("wait 9");
-                Assert.Contains("[pickscreen", g.Output);
-                Assert.Contains("Guipicksleft: 2 | Guifreegames: 6", g.Output);
-                Assert.Equal(700, GameState.credit);
-                g.Do("mouse pot1");
-                Assert.Contains("Guipicksleft: 2 | Guifreegames: 6", g.Output);
+                second.Do("wait 6");
+                second.Do("click Exit");
+                second.Do("wait 2");
+                second.Do("click YES");
+                using (var g = new Game("mainmenue", seed: 3, prefs: first.Prefs))
+                {
+                    g.Do("wait 6");
+                    g.Do("click Casino");
+                    g.Do("wait 1");
+                    g.Do("click YES");
+                    g.Do("wait 9");
+                    Assert.Contains("[pickscreen", g.Output);
+                    Assert.Contains("Guipicksleft: 2 | Guifreegames: 6", g.Output);
+                    Assert.Equal(700, GameState.credit);
+                    g.Do("mouse pot1");
+                    Assert.Contains("Guipicksleft: 2 | Guifreegames: 6", g.Output);
+                }
             }
         }
     }
