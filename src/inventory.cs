@@ -103,6 +103,8 @@ public class inventory : MonoBehaviour
 
 	public string item11valstrg;
 
+	private bool invclosing;
+
 	public inventory()
 	{
 		playbutty = 70;
@@ -450,7 +452,8 @@ public class inventory : MonoBehaviour
 		exitinvbuttRect = checked(new Rect((float)(invxwide - exitbuttposx), (float)(invywide - exitbuttposy), 0f, 0f));
 		// 32 frames at +20 reach 640; by then the height is 480 (32 x 15) and the button width is
 		// 96 (32 x 3).
-		while (invxwide < 640)
+		invclosing = false;
+		while (invxwide < 640 && !invclosing)
 		{
 			invxwide = checked(invxwide + 20);
 			invywide = checked(invywide + 15);
@@ -497,11 +500,12 @@ public class inventory : MonoBehaviour
 	public virtual IEnumerator invgo()
 	{
 		AudioSource.PlayClipAtPoint(initscript.menuecomesnd, Camera.main.transform.position, GameState.volume);
+		invclosing = true;
 		basegamescript.StartCoroutine_Auto(basegamescript.layoutcome());
-		// From a full width of 640 the loop runs 15 frames down to 40. The reset below only fires
-		// when the width lands exactly on 40. A width that is not a multiple of 40, for example
-		// from closing mid-grow, skips the reset and leaves the cameras off.
-		while (invxwide > 40)
+		// From a full width of 640 the loop runs 15 frames down to 40. The reset below fires on
+		// the step that brings the width to 40 or less, so a width that is not a multiple of 40,
+		// for example from closing mid-grow, also ends in the reset.
+		while (invxwide > 0)
 		{
 			invxwide = checked(invxwide - 40);
 			invywide = checked(invywide - 30);
@@ -518,7 +522,7 @@ public class inventory : MonoBehaviour
 			exitinvbuttRect = checked(new Rect((float)(invxwide - exitbuttposx), (float)(invywide - exitbuttposy), (float)buttwide, (float)buttheight));
 			// Instead of drawing one more 40-pixel frame, all sizes go back to zero and the panel
 			// returns to its parked position, matching the state the constructor sets up.
-			if (invxwide == 40)
+			if (invxwide <= 40)
 			{
 				initscript.maincamera.enabled = true;
 				initscript.slotcam.enabled = true;

@@ -213,6 +213,13 @@ public class BaseGameTests
             g.Do("wait 1");
             Assert.Null(Beside("Lines 4-5"));
             Assert.True(PlayActive);
+            // Left while it still opens: it closes and stays closed.
+            g.Do("click Invent.");
+            g.Do("click Leave Inventory");
+            g.Do("wait 1");
+            Assert.Null(Beside("Lines 4-5"));
+            Assert.Equal(0, GameState.helpaktiv);
+            Assert.True(PlayActive);
         }
     }
 
