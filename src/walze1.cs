@@ -899,9 +899,9 @@ public class walze1 : MonoBehaviour
 				}
 				if (stepsr1 == 18)
 				{
-					// Slot 5 is turned back a half turn here, while every other reset in the loop
-					// uses a quarter turn.
-					p5w1.transform.Rotate(0, 0, -180);
+					// Slot 5 is turned back a quarter turn here, like every other reset in the
+					// loop.
+					p5w1.transform.Rotate(0, 0, -90);
 					mathw1p5();
 				}
 				if (stepsr1 == 21)
