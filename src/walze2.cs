@@ -467,8 +467,8 @@ public class walze2 : MonoBehaviour {
 					mathw2p6();
 				}
 				if( stepsr2 == 18 ){
-					// Position 5 jumps -180 here, while other jumps are -90.
-					p5w2.transform.Rotate(0, 0, -180);
+					// Position 5 jumps -90 here, like the other jumps.
+					p5w2.transform.Rotate(0, 0, -90);
 					mathw2p5();
 				}
 				if( stepsr2 == 21 ){
