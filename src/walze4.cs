@@ -434,8 +434,8 @@ public IEnumerator Reel4() {
 				if(stepsr4 == 9){p2w4.transform.Rotate(0,0,-90); mathw4p2();}
 				if(stepsr4 == 12){p1w4.transform.Rotate(0,0,-90); mathw4p1();}
 				if(stepsr4 == 15){p6w4.transform.Rotate(0,0,-90); mathw4p6();}
-				// This is the only turn of -180 rather than -90.
-				if(stepsr4 == 18){p5w4.transform.Rotate(0,0,-180); mathw4p5();}
+				// Like every other turn, this one is -90.
+				if(stepsr4 == 18){p5w4.transform.Rotate(0,0,-90); mathw4p5();}
 				if(stepsr4 == 21){p4w4.transform.Rotate(0,0,-90); mathw4p4();}
 				if(stepsr4 == 24){p3w4.transform.Rotate(0,0,-90); mathw4p3();}
 				if(stepsr4 == 27){p2w4.transform.Rotate(0,0,-90); mathw4p2();}
