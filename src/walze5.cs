@@ -583,8 +583,8 @@ public class walze5 : MonoBehaviour
 				}
 				if (stepsr5 == 18)
 				{
-					// Slot 5 jumps 180° here, unlike the 90° used at every other swap.
-					p5w5.transform.Rotate(0, 0, -180);
+					// Slot 5 jumps 90° here, like every other swap.
+					p5w5.transform.Rotate(0, 0, -90);
 					mathw5p5();
 				}
 				if (stepsr5 == 21)
