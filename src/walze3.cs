@@ -595,8 +595,8 @@ yield return new WaitForSeconds (0.05f);
 }
 
  if(stepsr3 == 18 ){
- // Only at this step is tile 5 turned by -180 degrees. Its later turns are -90.
- p5w3.transform.Rotate( 0,0,-90+-90);
+ // Tile 5 is turned back -90 here, like every other turn.
+ p5w3.transform.Rotate( 0,0,-90 );
  mathw3p5();
 }
 
