@@ -3518,15 +3518,14 @@ public partial class CoroutineBehaviour : MonoBehaviour
         }
         else
         {
-            // Help path. Wait 0.1 s, then start pause_line01rtl() without waiting for it. The two
-            // checks after this branch then run at once, with linecheck still 2000 and newwin
-            // still 0, so checksymb0l19rtl() is called here and winpres() is not.
+            // Help path. Wait 0.1 s, then start pause_line01rtl(), which scores the line once help
+            // closes, and end here, so the checks below run only for a scored line.
             yield return new WaitForSeconds(0.1f);
             StartCoroutine(pause_line01rtl());
+            yield break;
         }
 
-        // Still 2000 only if no block matched or helpaktiv was nonzero. Any win on this line skips
-        // this call.
+        // Still 2000 only if no block matched. Any win on this line skips this call.
         if (initscript.linecheck == 2000)
             checksymb0l19rtl();
         // newwin was reset at the top, and only the single matching block added to it. Every block

@@ -3207,20 +3207,17 @@ public partial class CoroutineDriver : UnityEngine.MonoBehaviour
 		else
 		{
 			// Help is open, so this line is not scored. After 0.1 s control passes to
-			// pause_line01rtl. Nothing in this branch writes linecheck or newwin. Unless other
-			// code changes them during the wait, the tail sees 2000 and 0, so checksymb0l11rtl is
-			// called and winpres is not.
+			// pause_line01rtl, which scores it once help closes.
 			yield return new UnityEngine.WaitForSeconds(0.1f);
 			// StartCoroutine_Auto returns once pause_line01rtl reaches its first yield. This
-			// method does not wait for it to finish before the tail checks below run.
+			// method then ends, so the tail checks below run only for a scored line.
 			this.StartCoroutine_Auto(this.pause_line01rtl());
+			yield break;
 		}
-		// Reached on both paths. A value of 2000 here means no block wrote linecheck: either no
-		// pattern matched, or the help screen deferred the scoring.
+		// A value of 2000 here means no block wrote linecheck: no pattern matched.
 		if (@initscript.linecheck == 2000)
 			this.checksymb0l11rtl();
-		// Only a positive total is presented. On the help path this test also runs, after the
-		// wait.
+		// Only a positive total is presented.
 		if (GameState.newwin > 0)
 			this.winpres();
 	}

@@ -3555,17 +3555,16 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
 
         else
         {
-            // Help mode waits 0.1 s and then hands over to pause_line01rtl. After this yield the
-            // rest of the method runs on a later frame, so the checks below read linecheck and
-            // newwin as they are after the wait.
+            // Help mode waits 0.1 s and then hands over to pause_line01rtl, which scores the line
+            // once help closes.
             yield return new UnityEngine.WaitForSeconds(0.1f);
-            // Started, not waited on: this method goes straight on to its final checks while
-            // pause_line01rtl continues on its own.
+            // Started, not waited on: this method ends here, so its final checks run only for a
+            // scored line.
             StartCoroutine(pause_line01rtl());
+            yield break;
         }
 
-        // Still 2000 means none of the blocks above matched. Nothing in the help branch of this
-        // method sets it either.
+        // Still 2000 means none of the blocks above matched.
         if ((initscript.linecheck == 2000))
             checksymb0l13rtl();
 

@@ -3538,13 +3538,12 @@ public partial class CoroutineHost2 : UnityEngine.MonoBehaviour
         else
         {
             // With help active, the line is not evaluated. After a 0.1 s wait, pause_line01rtl is
-            // started instead, and newwin stays 0 so winpres is skipped below.
+            // started instead, and this method ends; the line is scored once help closes.
             yield return new UnityEngine.WaitForSeconds(0.1f);
             StartCoroutine_Auto(pause_line01rtl());
+            yield break;
         }
-        // Both branches reach this point. A value of 2000 here means no pattern matched, and that
-        // includes every help-active pass, because the else branch never touches linecheck. So
-        // checksymb0l16rtl runs after the 0.1 s wait as well.
+        // A value of 2000 here means no pattern matched.
         if (initscript.linecheck == 2000)
             checksymb0l16rtl();
         // Every pay step adds at least 30, so any matched pattern leaves newwin positive. winpres

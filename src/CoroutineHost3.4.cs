@@ -3287,13 +3287,13 @@ public partial class CoroutineHost3 : UnityEngine.MonoBehaviour {
                 UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb0snd, UnityEngine.Camera.main.transform.position, GameState.volume);
             }
         } else {
-            // Help branch: wait 0.1 s, then start pause_line01rtl without waiting for it. Nothing
-            // is scored here.
+            // Help branch: wait 0.1 s, then start pause_line01rtl, which scores the line once help
+            // closes, and end here. Nothing is scored here.
             yield return new UnityEngine.WaitForSeconds(0.1f);
             this.StartCoroutine(this.pause_line01rtl());
+            yield break;
         }
-        // In the help branch linecheck is still 2000 at this point, so checksymb0l23rtl runs there
-        // too. In the scoring branch it runs only when no block matched.
+        // checksymb0l23rtl runs only when no block matched.
         if (initscript.linecheck == 2000) {
             // This is a plain method call, not started as a coroutine.
             this.checksymb0l23rtl();

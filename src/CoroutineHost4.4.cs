@@ -4111,13 +4111,12 @@ public partial class CoroutineHost4 : MonoBehaviour {
             // When help is showing nothing is scored. The method waits a tenth of a second and
             // then hands over to pause_line01rtl.
             yield return new WaitForSeconds(0.1f);
-            // pause_line01rtl is started, not awaited, so this method goes straight on to the
-            // checks below while it runs.
+            // pause_line01rtl is started, not awaited, and scores the line once help closes; this
+            // method ends here.
             StartCoroutine(pause_line01rtl());
-            
+            yield break;
         }
-        // Runs whenever no pattern matched. It also runs after the help path, because that path
-        // leaves linecheck at 2000.
+        // Runs whenever no pattern matched.
         if (initscript.linecheck == 2000) checksymb0l10rtl();
 
         // The presentation runs only when this line paid something. A losing spin leaves newwin at

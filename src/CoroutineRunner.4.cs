@@ -2719,15 +2719,15 @@ if(GameState.helpaktiv==0){
 	 UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb0snd,UnityEngine.Camera.main.transform.position,GameState.volume);
 	}
 }else{
- // Help mode: this wait is the only yield in the method, so only in this branch do the final
- // checks run a step later.
+ // Help mode: this wait is the only yield in the method.
  yield return new UnityEngine.WaitForSeconds(0.1f);
- // pause_line01rtl is started, not awaited, and the method goes straight on. linecheck is still
- // 2000 here, so checksymb0l12rtl runs in help mode too. newwin is still 0, so winpres is skipped.
+ // pause_line01rtl is started, not awaited, and scores the line once help closes; this method
+ // ends here, so the final checks run only for a scored line.
  StartCoroutine(pause_line01rtl());	
+ yield break;
 }
-// Runs only when linecheck still holds the 2000 marker, that is, when no block below matched or
-// help mode was active. A winning line never reaches this call.
+// Runs only when linecheck still holds the 2000 marker, that is, when no block above matched.
+// A winning line never reaches this call.
 if(initscript.linecheck==2000){checksymb0l12rtl();}
 // Every payout added above is positive, so newwin is above 0 exactly when some block matched in
 // this call.

@@ -31,10 +31,11 @@ public partial class CoroutineRunner2 : UnityEngine.MonoBehaviour {
                 PayLine1Symbol(symbol, reel5, reel4, reel3, reel2, reel1);
             }
         } else {
-            // Nothing is paid while help is active. After the wait, linecheck is still 2000, so
-            // the further check also runs.
+            // Nothing is paid while help is active. After the wait, pause_line01rtl scores the
+            // line once help closes, and this method ends.
             yield return new UnityEngine.WaitForSeconds(0.1f);
             StartCoroutine_Auto(pause_line01rtl());
+            yield break;
         }
         if (initscript.linecheck == 2000) checksymb0l21rtl();
         if (GameState.newwin > 0) winpres();

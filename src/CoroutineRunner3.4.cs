@@ -2548,15 +2548,14 @@ dumminfo.GetComponent<Renderer>().material=initscript.symb0spriteMaterial;
 AudioSource.PlayClipAtPoint(initscript.symb0snd, Camera.main.transform.position,GameState.volume);
 
 }
-}else{yield return new WaitForSeconds(0.1f); StartCoroutine (pause_line01rtl());}
+}else{yield return new WaitForSeconds(0.1f); StartCoroutine (pause_line01rtl()); yield break;}
 
 // linecheck is still 2000 only when no block matched, because every block overwrites it with 2 or
-// 201. That covers three cases: a line with no run from cell 5, cell values outside 0 to 8, and
-// the help path, which tests no block at all and so reaches checksymb0l22rtl after its 0.1 second
-// wait.
+// 201. That covers two cases: a line with no run from cell 5, and cell values outside 0 to 8. The
+// help path ends above; pause_line01rtl scores the line once help closes.
 if(initscript.linecheck==2000){checksymb0l22rtl();}
  // Every amount a block adds is positive, so newwin is above 0 exactly when one block ran. winpres
- // is therefore skipped both on the help path and when the line did not match.
+ // is therefore skipped when the line did not match.
  if(GameState.newwin>0){winpres();}
 }
 }

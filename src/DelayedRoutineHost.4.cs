@@ -3480,15 +3480,14 @@ public partial class DelayedRoutineHost : MonoBehaviour
         else
         {
             // This is the only yield in the method. On the evaluating path the coroutine finishes
-            // entirely within its first step, in the frame it is started. On this path the checks
-            // below run 0.1 seconds later.
+            // entirely within its first step, in the frame it is started.
             yield return new WaitForSeconds(0.1f);
-            // pause_line01rtl is started as its own coroutine and is not awaited. This method goes
-            // straight on to the checks below.
+            // pause_line01rtl is started as its own coroutine and is not awaited; it scores the
+            // line once help closes. This method ends here.
             StartCoroutine(pause_line01rtl());
+            yield break;
         }
-        // This check is reached on both paths. When helpaktiv is set, linecheck is still 2000
-        // after the wait, so checksymb0l20rtl is called then as well.
+        // Reached only on the evaluating path, when no block matched.
         if (initscript.linecheck == 2000)
         {
             checksymb0l20rtl(); 

@@ -3876,17 +3876,15 @@ public partial class DelayedRunner : MonoBehaviour
             // Only the help-open path yields. The wait is 0.1 s of scaled game time, so it
             // stretches or stalls with Time.timeScale.
             yield return new WaitForSeconds(0.1f);
-            // After this line the coroutine does not return. It falls through to the checks below
-            // with linecheck still 2000 and newwin still 0, so checksymb0l14rtl runs and winpres
-            // does not.
+            // pause_line01rtl scores the line once help closes; this coroutine ends here, so the
+            // checks below run only for a scored line.
             StartCoroutine(pause_line01rtl());
+            yield break;
         }
-        // The 2000 marker survives in two cases: no pattern block matched, or the help screen was
-        // open. So checksymb0l14rtl also runs on the deferred path, straight after pause_line01rtl
-        // has been started.
+        // The 2000 marker survives when no pattern block matched.
         if (initscript.linecheck == 2000)
         {
-            // Reached when no block matched, or when the help screen deferred the evaluation.
+            // Reached when no block matched.
             checksymb0l14rtl();
         }
         // Only a positive line payout reaches winpres. Any win here is positive, since the

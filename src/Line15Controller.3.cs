@@ -3186,12 +3186,12 @@ public partial class Line15Controller : UnityEngine.MonoBehaviour
 			// The tenth-of-a-second wait delays only this coroutine. pause_line01rtl is then
 			// started, and this method does not wait for it to end.
 			yield return new UnityEngine.WaitForSeconds(0.1f);
-			// The reels are not scored on this path, so newwin stays 0 and linecheck stays 2000.
+			// The reels are not scored on this path; pause_line01rtl scores them once help closes,
+			// and this method ends here.
 			StartCoroutine_Auto(pause_line01rtl());
+			yield break;
 		}
-		// linecheck is still 2000 when no block matched, and also when help was showing, so
-		// checksymb0l15rtl runs in both cases. In the help case it runs right after
-		// pause_line01rtl has been started, not after it finishes.
+		// linecheck is still 2000 when no block matched, so checksymb0l15rtl runs.
 		if (2000 == initscript.linecheck) {
 			checksymb0l15rtl();
 		}

@@ -3207,16 +3207,15 @@ public partial class LineSymbolController : UnityEngine.MonoBehaviour
             // Help is shown, so nothing is scored on this call. WaitForSeconds follows
             // Time.timeScale, so the 0.1 s delay is in scaled game time.
             yield return new UnityEngine.WaitForSeconds(0.1f);
-            // pause_line01rtl is started and not awaited; this call goes straight on to the checks
-            // below.
+            // pause_line01rtl is started and not awaited; it scores the line once help closes, and
+            // this call ends here.
             StartCoroutine_Auto(pause_line01rtl());
+            yield break;
         }
-        // True whenever no block fired. It is also true after the help wait, because linecheck was
-        // set to 2000 before the help test.
+        // True whenever no block fired.
         if (initscript.linecheck == 2000)
             checksymb0l18rtl();
-        // Only a positive total is presented. After the help wait newwin is still 0 unless
-        // checksymb0l18rtl changed it.
+        // Only a positive total is presented.
         if (GameState.newwin > 0)
             winpres();
     }

@@ -3756,16 +3756,14 @@ public partial class LineSymbolController2 : MonoBehaviour
         }
         else
         {
-            // Help mode skips scoring entirely. newwin stays 0 and linecheck stays 2000, so after
-            // this wait checksymb0l24rtl is still called. winpres runs only if newwin was changed
-            // elsewhere during the 0.1 seconds.
+            // Help mode skips scoring entirely; pause_line01rtl scores the line once help closes,
+            // and this method ends here.
             yield return new WaitForSeconds(0.1f); //delay 0.1 off the help mode fpr coin counter
-            // StartCoroutine runs pause_line01rtl up to its first yield before the checks below
-            // are reached, so anything it sets before yielding is already visible to them.
             StartCoroutine(pause_line01rtl()); //line x for lin 1 rtl
+            yield break;
         }
 
-        // Still 2000 means either help mode was on or no block matched. That includes heads that
+        // Still 2000 means no block matched. That includes heads that
         // mix two different symbols, such as 1, wild, 2 on reels 5, 4 and 3, which match no block
         // and pay nothing here.
         if (initscript.linecheck == 2000) {

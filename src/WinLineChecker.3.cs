@@ -3478,12 +3478,12 @@ public partial class WinLineChecker : UnityEngine.MonoBehaviour {
             // Reached only while helpaktiv is not 0. No block has run, so linecheck is still 2000
             // from this method's own write and newwin is still 0.
             yield return new UnityEngine.WaitForSeconds(0.1f);
-            // Started as its own coroutine and not awaited. The checks below run right after the
-            // 0.1 second wait, while pause_line01rtl goes on alone.
+            // Started as its own coroutine and not awaited; it scores the line once help closes,
+            // and this method ends here.
             this.StartCoroutine_Auto(this.pause_line01rtl());
+            yield break;
         }
-        // Still 2000 means no block matched, or the help branch was taken. Either way
-        // checksymb0l17rtl gets its turn.
+        // Still 2000 means no block matched, so checksymb0l17rtl gets its turn.
         if (initscript.linecheck == 2000) {
             this.checksymb0l17rtl();
         }

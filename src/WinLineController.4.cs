@@ -2659,17 +2659,15 @@ public partial class WinLineController : MonoBehaviour  {
 		// Help is shown, so scoring is skipped. This wait is the only yield in the method, so on
 		// this path the caller's StartCoroutine returns before anything after it runs.
 		yield return new WaitForSeconds(0.1f);
-		// pause_line01rtl is started, not awaited. This coroutine goes straight on to the two
-		// checks that follow the else.
+		// pause_line01rtl is started, not awaited; it scores the line once help closes. This
+		// coroutine ends here.
 		StartCoroutine(pause_line01rtl());
+		yield break;
 	}
-		// Both paths reach this line. On the help path no block assigned linecheck, so unless
-		// other code changed it during the 0.1 s wait, it still holds 2000 here and this call also
-		// runs.
+		// Still 2000 here when no block matched.
 		if(initscript.linecheck == 2000) checksymb0l25rtl();
 		// newwin was set to 0 at the top, and only the matching blocks add to it. winpres
-		// therefore starts only after a paying match, unless other code raised newwin during the
-		// help wait.
+		// therefore starts only after a paying match.
 		if (GameState.newwin > 0) winpres();
 	}
 }

@@ -3336,11 +3336,10 @@ public partial class checkline2 : MonoBehaviour
             else
             {
                 // While help is open nothing is scored: after a 0.1 second wait the work is handed
-                // to pause_line01rtl. This branch does not touch linecheck or newwin, so the tests
-                // below see the values set at the top, unless other code changes them during the
-                // wait.
+                // to pause_line01rtl, which scores the line once help closes, and this method ends.
                 yield return new WaitForSeconds(0.1f);
                 StartCoroutine_Auto(pause_line01rtl());
+                yield break;
             }
             // Still 2000 means no block paid. That includes reel values outside 0 to 8 and any run
             // that breaks before reel 3.

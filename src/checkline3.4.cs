@@ -4663,17 +4663,16 @@ AudioSource.PlayClipAtPoint(initscript.symb0snd, Camera.main.transform.position,
 else
 {
 // This is the only yield in the method, so the help-mode path is the only one that spans frames.
-// pause_line01rtl is started as a separate coroutine and is not waited for. Execution carries on
-// to the final checks right after it starts.
+// pause_line01rtl is started as a separate coroutine and is not waited for; it scores the line
+// once help closes. This method ends here.
 yield return new WaitForSeconds(0.1f);
 StartCoroutine(pause_line01rtl());
+yield break;
 }
 
 
 
-// This runs after both branches. It is true only when no block below the help-mode test matched,
-// which includes every help-mode call, because those blocks are skipped and the 2000 marker is
-// never overwritten.
+// It is true only when no block below the help-mode test matched.
 if (initscript.linecheck == 2000) checksymb0l3rtl();
 
 // winpres is called once with the line's full total, after every block has been tried, not once

@@ -3713,13 +3713,13 @@ public partial class checkline4 : MonoBehaviour {
 		}
 		else
 		{
-			// Help mode: waits 0.1 s, then starts pause_line01rtl, which runs up to its first
-			// yield before the checks below. linecheck and newwin keep the values set at the top
-			// unless that code changes them.
+			// Help mode: waits 0.1 s, then starts pause_line01rtl, which scores the line once help
+			// closes, and ends here.
 			yield return new WaitForSeconds(0.1f);
 			StartCoroutine(pause_line01rtl());
+			yield break;
 		}
-		// Still 2000 only if no block above matched, or in help mode where none was evaluated.
+		// Still 2000 only if no block above matched.
 		if(initscript.linecheck == 2000)
 		{
 			checksymb0l4rtl();

@@ -4778,17 +4778,17 @@ public partial class checkline5 : MonoBehaviour {
         {
         // While help is open nothing is scored; the coroutine waits 0.1 s before handing over.
         yield return new WaitForSeconds (0.1f);
-		// pause_line01rtl is started and not awaited, so this method goes straight on to the
-		// checks below once it has started that coroutine.
+		// pause_line01rtl is started and not awaited; it scores the line once help closes, and
+		// this method ends here.
 		StartCoroutine (pause_line01rtl ());
+		yield break;
         }
         
-        // linecheck is still 2000 here when no block matched and also when help was open, because
-        // the help branch never changes it. In both cases checksymb0l5rtl runs next.
+        // linecheck is still 2000 here when no block matched; then checksymb0l5rtl runs next.
         if (initscript.linecheck == 2000)
 		checksymb0l5rtl();
 		
-		// newwin is 0 when nothing matched or when help was open, so winpres runs only after a
+		// newwin is 0 when nothing matched, so winpres runs only after a
 		// paying line. The value is the sum of every step this call added, e.g. 300 + 300 + 400 =
 		// 1000 for five 1s.
 		if (GameState.newwin > 0)

@@ -4075,18 +4075,16 @@ initscript.lineside=2;
 		}else{
 
  		// Help is active, so the line is not evaluated. After a tenth of a second pause_line01rtl
- 		// takes over. This method then resumes past the if/else with linecheck still at 2000 and
- 		// newwin at 0.
+ 		// takes over and scores the line once help closes; this method ends here.
  		yield return new WaitForSeconds(0.1f);
         // Started as a separate coroutine; this method does not wait for it to finish.
         StartCoroutine(pause_line01rtl());
+        yield break;
         }
       
-        	// Runs when no block above matched, and also after the help-active wait, since that
-        	// path never changes linecheck.
+        	// Runs when no block above matched.
         	if(initscript.linecheck==2000)checksymb0l6rtl();
-		// Hands this line's summed pay to the win display. It is skipped when nothing was won,
-		// including on the help-active path.
+		// Hands this line's summed pay to the win display. It is skipped when nothing was won.
 		if(GameState.newwin>0)winpres();
 }
 }

@@ -2710,13 +2710,12 @@ public partial class checkline8 : MonoBehaviour {
 		// the same frame the caller started it; here it resumes after 0.1 seconds of scaled game
 		// time.
 		yield return new WaitForSeconds(0.1f);
-		// pause_line01rtl runs as its own coroutine, so this method does not wait for it. The
-		// tests after the if/else run right after starting it.
+		// pause_line01rtl runs as its own coroutine and scores the line once help closes; this
+		// method ends here.
 		StartCoroutine (pause_line01rtl());
+		yield break;
 		}
-    // The zero-symbol check runs only when no block below changed linecheck away from 2000. The
-    // help path also leaves linecheck at 2000, so the check runs there as well, after the 0.1
-    // second wait.
+    // The zero-symbol check runs only when no block below changed linecheck away from 2000.
     if(initscript.linecheck == 2000) checksymb0l8rtl();
 		// winpres is called once, after the evaluation. It therefore sees the complete total for
 		// this line rather than a partial sum.

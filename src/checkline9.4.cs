@@ -3556,13 +3556,12 @@ public partial class checkline9 : UnityEngine.MonoBehaviour
         else
         {
             // This coroutine pauses 0.1 s before pause_line01rtl is started. That coroutine then
-            // runs on its own. This method does not wait for it and goes straight on to the checks
-            // below.
+            // runs on its own and scores the line once help closes; this method ends here.
             yield return new UnityEngine.WaitForSeconds(0.1f);
             StartCoroutine(pause_line01rtl());                 
+            yield break;
         }
-        // Still 2000 means no block paid, either because help was active or because no pattern
-        // matched. Spins that reach here include reels 5 to 3 all wild with reel 2 outside 0 to 8,
+        // Still 2000 means no block paid because no pattern matched. Spins that reach here include reels 5 to 3 all wild with reel 2 outside 0 to 8,
         // and reels 5 to 2 all wild with reel 1 outside 0 to 8.
         if (initscript.linecheck == 2000)
             checksymb0l9rtl();

@@ -71,6 +71,38 @@ public class LineTests
         Assert.Equal(won.ToString(), gs.lastwinstrg);
     }
 
+    // Two lines, two ways: line 2 (top row) pays 3 3 3 left to right; Help opens during its win
+    // animation, so its right-to-left check finds Help open and waits. Once Help closes, the
+    // spin ends once: one stake taken, one game used.
+    [Fact]
+    public void ARightToLeftCheckUnderHelpWaitsAndEndsTheSpinOnce()
+    {
+        using (var g = new Game("mainmenue"))
+        {
+            g.Do("wait 5");
+            g.Do("click Quick");
+            g.Do("wait 2");
+            for (int reel = 1; reel <= 5; reel++)
+            {
+                var walze = Play.Session.Find("walze" + reel);
+                for (int row = 1; row <= 3; row++)
+                    walze.GetType().GetField($"valw{reel}p{row}").SetValue(walze, row == 1 && reel <= 3 ? 3 : 9);
+            }
+            (GameState.nrwlines, GameState.Bet, GameState.paysides) = (2, Bet, 2);
+            GameState.totbet = 2 * Bet * 2;
+            var gs = g.Get<GameState>();
+            gs.gamerun = 1;
+            var line1 = g.Get<checkline1>();
+            line1.StartCoroutine(line1.checkline01());
+            for (int i = 0; i < 40 && gs.GuiInfoline.text != "Line 2 wins from left to right " + 150 * Bet; i++) g.Do("wait 0.1");
+            g.Do("click Help");
+            g.Do("wait 3");
+            g.Do("click Leave Help");
+            g.Do("wait 5");
+            Assert.Equal((100 + 150 * Bet - GameState.totbet, 14, 0), (GameState.credit, GameState.gamesleft, gs.gamerun));
+        }
+    }
+
     [Theory]
     [InlineData(1, 1, 1000, 300)]
     [InlineData(2, 2, 750, 225)]
