@@ -45,7 +45,6 @@ public class HelpPanel : MonoBehaviour
         helppos=-2000;
         // Field initialisers run before the Inspector values are applied, so these rects use the
         // default widths of zero. helpcome rebuilds them before anything is visible.
-        helpRect = new Rect(Screen.width - (Screen.width / 2) - 320, helppos, helpxwide, helpywide);
         exithelpbuttRect = new Rect(helpxwide - (ExitButtonX), helpywide - (exitbuttposy), (buttwide), (buttheight));
         helpbuttoutposy=5000;
         helpbuttoutRect = new Rect(helpxwide - (helpbuttoutposx), helpywide - (helpbuttoutposy), 0, 0);
@@ -55,6 +54,11 @@ public class HelpPanel : MonoBehaviour
         help2buttRect = new Rect(helpxwide - helpxwide + (help2buttposx), helpywide - exitbuttposy, buttwide, buttheight);
         help3buttposy=53;
         help3buttRect = new Rect(helpxwide - helpxwide + (help3buttposx), helpywide - exitbuttposy, buttwide, buttheight);
+    }
+    // The engine allows no Screen call in a constructor.
+    void Awake()
+    {
+        helpRect = new Rect(Screen.width - (Screen.width / 2) - 320, helppos, helpxwide, helpywide);
     }
     public virtual IEnumerator logocome()
     {

@@ -111,9 +111,6 @@ public class inventory : MonoBehaviour
 		// The closed panel is parked 2000 pixels above the screen instead of being hidden, so
 		// OnGUI can keep drawing it every frame without it being seen.
 		invpos = -2000;
-		// Sizes are still zero here, so this is a zero-sized rect at the parked position; invcome
-		// rebuilds it before the panel is shown.
-		invRect = new Rect((float)(checked(Screen.width - Screen.width / 2 - 320)), (float)invpos, (float)invxwide, (float)invywide);
 		headRect = new Rect((float)headposx, (float)headposy, (float)headxwide, (float)headywide);
 		exitinvbuttRect = checked(new Rect((float)(invxwide - exitbuttposx), (float)(invywide - exitbuttposy), (float)buttwide, (float)buttheight));
 		item1namestrg = "Lines 4-5";
@@ -600,5 +597,9 @@ public class inventory : MonoBehaviour
 
 	public virtual void Main()
 	{
+		// Set here, as the engine allows no Screen call in a constructor. Sizes are still zero
+		// here, so this is a zero-sized rect at the parked position; invcome rebuilds it before
+		// the panel is shown.
+		invRect = new Rect((float)(checked(Screen.width - Screen.width / 2 - 320)), (float)invpos, (float)invxwide, (float)invywide);
 	}
 }

@@ -93,11 +93,15 @@ public class options : UnityEngine.MonoBehaviour {
     /// runs.
     /// </summary>
     public options() {
+        this.exitoptionsbuttRect = new UnityEngine.Rect((float) checked(this.optionsxwide - this.exitbuttposx), (float) checked(this.optionsywide - this.exitbuttposy), (float) this.buttwide, (float) this.buttheight);
+        this.testbuttRect = new UnityEngine.Rect((float) checked(this.optionsxwide - this.testbuttposx), (float) checked(this.optionsywide - this.testbuttposy), (float) this.buttwide, (float) this.buttheight);
+    }
+
+    // The engine allows no Screen call in a constructor.
+    void Awake() {
         // The x is the screen centre minus 320, half of the full 640 panel width. For example,
         // 1024 - 512 - 320 gives 192. The y uses optionspos, so the panel starts off screen.
         this.optionsRect = new UnityEngine.Rect((float) checked(UnityEngine.Screen.width - UnityEngine.Screen.width / 2 - 320), (float) this.optionspos, (float) this.optionsxwide, (float) this.optionsywide);
-        this.exitoptionsbuttRect = new UnityEngine.Rect((float) checked(this.optionsxwide - this.exitbuttposx), (float) checked(this.optionsywide - this.exitbuttposy), (float) this.buttwide, (float) this.buttheight);
-        this.testbuttRect = new UnityEngine.Rect((float) checked(this.optionsxwide - this.testbuttposx), (float) checked(this.optionsywide - this.testbuttposy), (float) this.buttwide, (float) this.buttheight);
     }
 
     /// <summary>
