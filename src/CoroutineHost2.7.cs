@@ -2600,8 +2600,10 @@ public partial class CoroutineHost2 : MonoBehaviour {
 			// finishes in the frame it started. WaitForSeconds counts scaled time, so with
 			// Time.timeScale at 0 this wait does not finish.
 			yield return new WaitForSeconds (0.1f);
-			// The retry goes to pause_line01rtl rather than looping inside this coroutine.
+			// The retry goes to pause_line01rtl rather than looping inside this coroutine, which
+			// ends here.
 			StartCoroutine(pause_line01rtl());
+			yield break;
 		}
 
 		// 2000 survives only if no block above replaced it.

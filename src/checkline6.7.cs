@@ -1546,18 +1546,15 @@ public partial class checkline6 : MonoBehaviour {
 			// This is the only yield in the method. WaitForSeconds counts scaled time, so the 0.1
 			// s pause stretches with Time.timeScale and does not end while it is 0.
 			yield return new WaitForSeconds(0.1f);
-			// Started, not awaited, so execution falls straight through to the checks below in the
-			// frame the wait ended.
+			// Started, not awaited; it scores the line once help closes, and this method ends here.
 			StartCoroutine(pause_line01rtl());
+			yield break;
 		}
-		// Reached on both paths. It fires only when no block matched, since every block moves
-		// linecheck away from 2000. On the help path linecheck is never touched, so
-		// checksymb0l6rtl runs there too, after pause_line01rtl has been started. It also runs in
-		// two other cases: reels 5 to 3 are wild and reel 2 holds a value outside 0 to 8, or the
-		// first four are wild and reel 1 does.
+		// It fires only when no block matched, since every block moves linecheck away from 2000.
+		// It also runs in two other cases: reels 5 to 3 are wild and reel 2 holds a value outside
+		// 0 to 8, or the first four are wild and reel 1 does.
 		if(initscript.linecheck == 2000){checksymb0l6rtl();}
-		// winpres runs when some block added an amount. On the help path newwin stays at the 0 set
-		// at the top, so winpres is skipped there.
+		// winpres runs when some block added an amount.
 		if(GameState.newwin > 0){winpres();}
 	}
 }

@@ -3284,15 +3284,14 @@ public partial class checkline9 : MonoBehaviour
 		else
 		{
 			// With help active nothing is evaluated. The coroutine waits 0.1 seconds, then starts
-			// pause_line01rtl without waiting for it to finish. newwin stays 0, so winpres is
-			// skipped.
+			// pause_line01rtl, which scores the line once help closes, and ends here.
 			yield return new WaitForSeconds(0.1f);
 			StartCoroutine_Auto(pause_line01rtl());
+			yield break;
 		}
 		
 		// linecheck is still 2000 here only when no block above matched, because every win
-		// overwrites it with 2 or 201. The help branch never changes it, so checksymb0l9rtl also
-		// runs after the pause coroutine has been started.
+		// overwrites it with 2 or 201.
 		if(initscript.linecheck == 2000) checksymb0l9rtl();
 		// The win presentation starts only if some block added an amount. All blocks add a
 		// positive amount, so this matches linecheck having changed from 2000.
