@@ -371,7 +371,7 @@ public partial class CoroutineHost3 : MonoBehaviour
                 // Reset before summing, so PresentWin's test only sees what this check adds.
                 GameState.newwin = 0;
                 Owner.initscript.linecheck = 2000;
-                if (Owner.walze1scr.valw1p2 == 0 && Owner.walze2scr.valw2p3 == 0 && Owner.walze3scr.valw3p3 == 0)
+                if (Owner.walze1scr.valw1p2 == 0 && Owner.walze2scr.valw2p3 == 0 && Owner.walze3scr.valw3p1 == 0)
                 {
                     Owner.StartCoroutine_Auto(Owner.blinkwl01p1());
                     Owner.initscript.linecheck = 2;
