@@ -284,7 +284,7 @@ public partial class CoroutineBehaviour : MonoBehaviour {
 	symb2.renderer.material = initscript.symb0spriteMaterial;
 	symb3.renderer.material = initscript.symb0spriteMaterial;
 	initscript.wline1 =1;
-	// Each matching symbol adds 600 before scaling; three matches give 1200, four give 1800, and
+	// Three matching symbols add 600 before scaling and a fourth adds 600 more, 1200 in all;
 	// winpres then multiplies by the bet.
 	GameState.newwin +=600;
 	StartCoroutine("Aniw1p1");

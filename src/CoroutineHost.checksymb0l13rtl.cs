@@ -29,8 +29,7 @@ public partial class CoroutineHost : MonoBehaviour {
 				
 			symb3.renderer.material= initscript.symb0spriteMaterial;
 			initscript.wline1=1;
-			// Each matching reel adds 600, so three reels give 1800 and a fourth on reel 2 gives
-			// 2400.
+			// Three matching reels add 600 and a fourth on reel 2 adds 600 more, 1200 in all.
 			GameState.newwin+=600;
 			StartCoroutine( Aniw5p1() );
 			StartCoroutine( Aniw4p1() );

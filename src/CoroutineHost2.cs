@@ -206,8 +206,7 @@ public partial class CoroutineHost2 : MonoBehaviour {
 							}
 							if (initscript.lineside == 2) {
 										yield return new WaitForSeconds(0.1f);
-										// This return value is discarded without StartCoroutine,
-										// so calling it here never runs its body.
+										// A plain method, not a coroutine: it runs here at once.
 										checksymb0l16rtl();
 							}
 				}

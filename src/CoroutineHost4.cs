@@ -201,7 +201,7 @@ public partial class CoroutineHost4 : UnityEngine.MonoBehaviour{
 	if(initscript.lineside == 2)
 	{
 	yield return new UnityEngine.WaitForSeconds(0.100000f);
-	// The return value is not started as a coroutine, so this call does not run its body.
+	// A plain method, not a coroutine: this call runs it at once.
 	checksymb0l10rtl();
 	}
 	}

@@ -211,8 +211,8 @@ public partial class Line15Controller : MonoBehaviour
                     {
                         
                         yield return new WaitForSeconds((1f/1e1f));
-                        // This call's enumerator is neither started nor iterated, so no code
-                        // inside checksymb0l15rtl runs here.
+                        // checksymb0l15rtl is a plain method, not a coroutine, so it runs here
+                        // at once.
                         checksymb0l15rtl();
                     }
                 }

@@ -208,8 +208,7 @@ public partial class checkline3 : MonoBehaviour
 					if (initscript.lineside == 2)
 					{
 						yield return new WaitForSeconds(0.1f);
-						// This call only creates the enumerator and never runs it, because it is
-						// not passed to StartCoroutine.
+						// A plain method, not a coroutine: this call runs it at once.
 						checksymb0l3rtl();
 					}
 				}
@@ -366,8 +365,8 @@ public partial class checkline3 : MonoBehaviour
 			symb2.renderer.material = initscript.symb0spriteMaterial;
 			symb3.renderer.material = initscript.symb0spriteMaterial;
 			initscript.wline1 = 1;
-			// This is three reels at 600 each, giving 1800 before the bet is applied. A fourth
-			// match makes it 2400.
+			// Three reels pay 600 before the bet is applied; a fourth match adds 600 more, 1200 in
+			// all.
 			GameState.newwin = checked(GameState.newwin + 600);
 			StartCoroutine_Auto(Aniw1p1());
 			StartCoroutine_Auto(Aniw2p1());

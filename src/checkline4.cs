@@ -249,8 +249,7 @@ public IEnumerator Aniw3p1()
 			if (initscript.lineside==2)
 			{
 				yield return new WaitForSeconds (.1f);
-				// This is called directly, not through StartCoroutine. An IEnumerator method
-				// called this way does not run its body.
+				// A plain method, not a coroutine: this call runs it at once.
 				checksymb0l4rtl();				
 			}
 		}

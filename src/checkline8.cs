@@ -249,8 +249,7 @@ public partial class checkline8 : MonoBehaviour
                     if (initscript.lineside == 2)
                     {
                         yield return new WaitForSeconds(0.1f);
-                        // Called without StartCoroutine, so only the enumerator is created and its
-                        // body does not run.
+                        // A plain method, not a coroutine: this call runs it at once.
                         checksymb0l8rtl();
                     }
                 }

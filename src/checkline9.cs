@@ -200,8 +200,7 @@ public partial class checkline9 : MonoBehaviour
                     if (initscript.lineside == 2)
                     {
                         yield return new WaitForSeconds((float)0.10000000149011612);
-                        // This return value is not started as a coroutine, so any yield inside it
-                        // is not run.
+                        // A plain method, not a coroutine: this call runs it at once.
                         checksymb0l9rtl();
                     }
 
