@@ -4,9 +4,9 @@ using UnityScript.Lang;
 
 public partial class DelayedRunner : MonoBehaviour
 {
-    internal sealed partial class PuzzleStepGenerator : GenericGenerator<WaitForSeconds>
+    internal sealed partial class WinLineRtlGenerator : GenericGenerator<WaitForSeconds>
     {
-        internal sealed partial class PuzzleStepEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
+        internal sealed partial class WinLineRtlEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
         {
             /// <summary>
             /// Runs the payline check once. The first call does the work and finishes, unless help
