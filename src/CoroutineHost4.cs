@@ -56,11 +56,11 @@ public partial class CoroutineHost4 : UnityEngine.MonoBehaviour{
 	int uvAnimationTileY = 5;
 	int steps = 0;
 	float posx = 0;
-	float posy = 0.800000f;
+	float posy = 0.8f;
 	UnityEngine.Vector2 offset = new UnityEngine.Vector2(posx,posy);
 	UnityEngine.Vector2 size = new UnityEngine.Vector2(1F / uvAnimationTileX,1F / uvAnimationTileY);
 	float movex = 0.125000f;
-	float movey = 0.200000f;
+	float movey = 0.2f;
 	symb1.renderer.material.SetTextureOffset("_MainTex",offset);
 	symb1.renderer.material.SetTextureScale("_MainTex",size);
 	// 39 steps at 0.04 s each play for about 1.6 s. posx wraps after 0.875, the eighth column, and
@@ -71,7 +71,7 @@ public partial class CoroutineHost4 : UnityEngine.MonoBehaviour{
 	if(!(posx <= 0.875000f))
 	{
 	posx = 0;
-	posy = (posy - 0.200000f);
+	posy = (posy - 0.2f);
 	}
 	offset = new UnityEngine.Vector2(posx,posy);
 	symb1.renderer.material.SetTextureOffset("_MainTex",offset);
@@ -90,11 +90,11 @@ public partial class CoroutineHost4 : UnityEngine.MonoBehaviour{
 	int uvAnimationTileY = 5;
 	int steps = 0;
 	float posx = 0;
-	float posy = 0.800000f;
+	float posy = 0.8f;
 	UnityEngine.Vector2 offset = new UnityEngine.Vector2(posx,posy);
 	UnityEngine.Vector2 size = new UnityEngine.Vector2(1F / uvAnimationTileX,1F / uvAnimationTileY);
 	float movex = 0.125000f;
-	float movey = 0.200000f;
+	float movey = 0.2f;
 	symb2.renderer.material.SetTextureOffset("_MainTex",offset);
 	symb2.renderer.material.SetTextureScale("_MainTex",size);
 	while(steps < 39)
@@ -103,7 +103,7 @@ public partial class CoroutineHost4 : UnityEngine.MonoBehaviour{
 	if(!(posx <= 0.875000f))
 	{
 	posx = 0;
-	posy = (posy - 0.200000f);
+	posy = (posy - 0.2f);
 	}
 	offset = new UnityEngine.Vector2(posx,posy);
 	symb2.renderer.material.SetTextureOffset("_MainTex",offset);
@@ -122,11 +122,11 @@ public partial class CoroutineHost4 : UnityEngine.MonoBehaviour{
 	int uvAnimationTileY = 5;
 	int steps = 0;
 	float posx = 0;
-	float posy = 0.800000f;
+	float posy = 0.8f;
 	UnityEngine.Vector2 offset = new UnityEngine.Vector2(posx,posy);
 	UnityEngine.Vector2 size = new UnityEngine.Vector2(1F / uvAnimationTileX,1F / uvAnimationTileY);
 	float movex = 0.125000f;
-	float movey = 0.200000f;
+	float movey = 0.2f;
 	symb3.renderer.material.SetTextureOffset("_MainTex",offset);
 	symb3.renderer.material.SetTextureScale("_MainTex",size);
 	while(steps < 39)
@@ -135,7 +135,7 @@ public partial class CoroutineHost4 : UnityEngine.MonoBehaviour{
 	if(!(posx <= 0.875000f))
 	{
 	posx = 0;
-	posy = (posy - 0.200000f);
+	posy = (posy - 0.2f);
 	}
 	offset = new UnityEngine.Vector2(posx,posy);
 	symb3.renderer.material.SetTextureOffset("_MainTex",offset);
@@ -162,7 +162,7 @@ public partial class CoroutineHost4 : UnityEngine.MonoBehaviour{
 	{
 	if(GameState.nrwlines > 10)
 	{
-	yield return new UnityEngine.WaitForSeconds(0.100000f);
+	yield return new UnityEngine.WaitForSeconds(0.1f);
 	checkline11scr.StartCoroutine(checkline11scr.checkline11());
 	}
 	else
@@ -174,14 +174,14 @@ public partial class CoroutineHost4 : UnityEngine.MonoBehaviour{
 	// right-to-left check of this line.
 	if(initscript.lineside == 1)
 	{
-	yield return new UnityEngine.WaitForSeconds(0.100000f);
+	yield return new UnityEngine.WaitForSeconds(0.1f);
 	StartCoroutine(checkline10rtl());
 	}
 	else
 	{
 	if(GameState.nrwlines > 10)
 	{
-	yield return new UnityEngine.WaitForSeconds(0.100000f);
+	yield return new UnityEngine.WaitForSeconds(0.1f);
 	checkline11scr.StartCoroutine(checkline11scr.checkline11());
 	}
 	else
@@ -195,12 +195,12 @@ public partial class CoroutineHost4 : UnityEngine.MonoBehaviour{
 	{
 	if(initscript.lineside == 1)
 	{
-	yield return new UnityEngine.WaitForSeconds(0.100000f);
+	yield return new UnityEngine.WaitForSeconds(0.1f);
 	StartCoroutine(checksymb0l10());
 	}
 	if(initscript.lineside == 2)
 	{
-	yield return new UnityEngine.WaitForSeconds(0.100000f);
+	yield return new UnityEngine.WaitForSeconds(0.1f);
 	// A plain method, not a coroutine: this call runs it at once.
 	checksymb0l10rtl();
 	}
@@ -217,11 +217,11 @@ public partial class CoroutineHost4 : UnityEngine.MonoBehaviour{
 	int uvAnimationTileY = 5;
 	int steps = 0;
 	float posx = 0;
-	float posy = 0.800000f;
+	float posy = 0.8f;
 	UnityEngine.Vector2 offset = new UnityEngine.Vector2(posx,posy);
 	UnityEngine.Vector2 size = new UnityEngine.Vector2(1F / uvAnimationTileX,1F / uvAnimationTileY);
 	float movex = 0.125000f;
-	float movey = 0.200000f;
+	float movey = 0.2f;
 	symb4.renderer.material.SetTextureOffset("_MainTex",offset);
 	symb4.renderer.material.SetTextureScale("_MainTex",size);
 	while(steps < 39)
@@ -230,7 +230,7 @@ public partial class CoroutineHost4 : UnityEngine.MonoBehaviour{
 	if(!(posx <= 0.875000f))
 	{
 	posx = 0;
-	posy = (posy - 0.200000f);
+	posy = (posy - 0.2f);
 	}
 	offset = new UnityEngine.Vector2(posx,posy);
 	symb4.renderer.material.SetTextureOffset("_MainTex",offset);
@@ -247,11 +247,11 @@ public partial class CoroutineHost4 : UnityEngine.MonoBehaviour{
 	int uvAnimationTileY = 5;
 	int steps = 0;
 	float posx = 0;
-	float posy = 0.800000f;
+	float posy = 0.8f;
 	UnityEngine.Vector2 offset = new UnityEngine.Vector2(posx,posy);
 	UnityEngine.Vector2 size = new UnityEngine.Vector2(1F / uvAnimationTileX,1F / uvAnimationTileY);
 	float movex = 0.125000f;
-	float movey = 0.200000f;
+	float movey = 0.2f;
 	symb5.renderer.material.SetTextureOffset("_MainTex",offset);
 	symb5.renderer.material.SetTextureScale("_MainTex",size);
 	while(steps < 39)
@@ -260,7 +260,7 @@ public partial class CoroutineHost4 : UnityEngine.MonoBehaviour{
 	if(!(posx <= 0.875000f))
 	{
 	posx = 0;
-	posy = (posy - 0.200000f);
+	posy = (posy - 0.2f);
 	}
 	offset = new UnityEngine.Vector2(posx,posy);
 	symb5.renderer.material.SetTextureOffset("_MainTex",offset);
@@ -301,7 +301,7 @@ public partial class CoroutineHost4 : UnityEngine.MonoBehaviour{
 
 	public virtual System.Collections.IEnumerator pause_line012()
 	{
-	yield return new UnityEngine.WaitForSeconds(0.100000f);
+	yield return new UnityEngine.WaitForSeconds(0.1f);
 	StartCoroutine(pause_line01());
 	}
 
@@ -324,7 +324,7 @@ public partial class CoroutineHost4 : UnityEngine.MonoBehaviour{
 
 	public virtual System.Collections.IEnumerator pause_line01rtl2()
 	{
-	yield return new UnityEngine.WaitForSeconds(0.100000f);
+	yield return new UnityEngine.WaitForSeconds(0.1f);
 	StartCoroutine(pause_line01rtl());
 	}
 
@@ -397,7 +397,7 @@ public partial class CoroutineHost4 : UnityEngine.MonoBehaviour{
 	{
 	if(GameState.nrwlines > 10)
 	{
-	yield return new UnityEngine.WaitForSeconds(0.100000f);
+	yield return new UnityEngine.WaitForSeconds(0.1f);
 	checkline11scr.StartCoroutine(checkline11scr.checkline11());
 	}
 	else

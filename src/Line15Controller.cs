@@ -183,18 +183,18 @@ public partial class Line15Controller : MonoBehaviour
                 // current lineside.
                 if (initscript.linecheck == 2) if (GameState.paysides == 1) if (GameState.nrwlines > 15)
                 {
-                    yield return new WaitForSeconds((1f/1e1f));
+                    yield return new WaitForSeconds(0.1f);
                     checkline16scr.StartCoroutine_Auto(checkline16scr.checkline16());
                 }
                 else scatter.StartCoroutine_Auto(scatter.checkscatter());
                 else if (initscript.lineside == 1)
                 {
-                    yield return new WaitForSeconds((1f/1e1f));
+                    yield return new WaitForSeconds(0.1f);
                     StartCoroutine_Auto(checkline15rtl());
                 }
                 else if (GameState.nrwlines > 15)
                 {
-                    yield return new WaitForSeconds((1f/1e1f));
+                    yield return new WaitForSeconds(0.1f);
                     checkline16scr.StartCoroutine_Auto(checkline16scr.checkline16());
                 }
                 else scatter.StartCoroutine_Auto(scatter.checkscatter());
@@ -203,14 +203,14 @@ public partial class Line15Controller : MonoBehaviour
                     if (initscript.lineside == 1)
                     {
                         
-                        yield return new WaitForSeconds((1f/1e1f));
+                        yield return new WaitForSeconds(0.1f);
                         StartCoroutine_Auto(checksymb0l15());
                     }
 
                     if (initscript.lineside == 2)
                     {
                         
-                        yield return new WaitForSeconds((1f/1e1f));
+                        yield return new WaitForSeconds(0.1f);
                         // checksymb0l15rtl is a plain method, not a coroutine, so it runs here
                         // at once.
                         checksymb0l15rtl();
@@ -326,7 +326,7 @@ public partial class Line15Controller : MonoBehaviour
 
     public virtual System.Collections.IEnumerator pause_line012()
     {
-        yield return new WaitForSeconds((1f/1e1f));
+        yield return new WaitForSeconds(0.1f);
         StartCoroutine_Auto(pause_line01());
     }
 
@@ -343,7 +343,7 @@ public partial class Line15Controller : MonoBehaviour
 
     public virtual System.Collections.IEnumerator pause_line01rtl2()
     {
-        yield return new WaitForSeconds((1f/1e1f));
+        yield return new WaitForSeconds(0.1f);
         StartCoroutine_Auto(pause_line01rtl());
     }
 
@@ -407,7 +407,7 @@ public partial class Line15Controller : MonoBehaviour
         if (initscript.linecheck == 2000) if (GameState.paysides > 1) StartCoroutine_Auto(checkline15rtl());
         else if (GameState.nrwlines > 15)
         {
-            yield return new WaitForSeconds((1f/1e1f));
+            yield return new WaitForSeconds(0.1f);
             checkline16scr.StartCoroutine_Auto(checkline16scr.checkline16());
         }
         else scatter.StartCoroutine_Auto(scatter.checkscatter());

@@ -169,21 +169,21 @@ public partial class checkline9 : MonoBehaviour
                     {
                         if (GameState.nrwlines > 9)
                         {
-                            yield return new WaitForSeconds((float)0.10000000149011612);
+                            yield return new WaitForSeconds(0.1f);
                             checkline10scr.StartCoroutine_Auto(checkline10scr.checkline10());
                         }
                         else scatter.StartCoroutine_Auto(scatter.checkscatter());
                     }
                     else if (initscript.lineside == 1)
                     {
-                        yield return new WaitForSeconds((float)0.10000000149011612);
+                        yield return new WaitForSeconds(0.1f);
                         StartCoroutine_Auto(checkline09rtl());
                     }
                     else
                     {
                         if (GameState.nrwlines > 9)
                         {
-                            yield return new WaitForSeconds((float)0.10000000149011612);
+                            yield return new WaitForSeconds(0.1f);
                             checkline10scr.StartCoroutine_Auto(checkline10scr.checkline10());
                         }
                         else scatter.StartCoroutine_Auto(scatter.checkscatter());
@@ -194,12 +194,12 @@ public partial class checkline9 : MonoBehaviour
                     // lineside picks which direction's symbol check runs next.
                     if (initscript.lineside == 1)
                     {
-                        yield return new WaitForSeconds((float)0.10000000149011612);
+                        yield return new WaitForSeconds(0.1f);
                         StartCoroutine_Auto(checksymb0l9());
                     }
                     if (initscript.lineside == 2)
                     {
-                        yield return new WaitForSeconds((float)0.10000000149011612);
+                        yield return new WaitForSeconds(0.1f);
                         // A plain method, not a coroutine: this call runs it at once.
                         checksymb0l9rtl();
                     }
@@ -304,7 +304,7 @@ public partial class checkline9 : MonoBehaviour
 
     public virtual IEnumerator pause_line012()
     {
-        yield return new WaitForSeconds((float)0.10000000149011612);
+        yield return new WaitForSeconds(0.1f);
         StartCoroutine_Auto(pause_line01());
     }
 
@@ -322,7 +322,7 @@ public partial class checkline9 : MonoBehaviour
 
     public virtual IEnumerator pause_line01rtl2()
     {
-        yield return new WaitForSeconds((float)0.10000000149011612);
+        yield return new WaitForSeconds(0.1f);
         StartCoroutine_Auto(pause_line01rtl());
     }
 
@@ -395,7 +395,7 @@ public partial class checkline9 : MonoBehaviour
                 if (GameState.nrwlines > 9)
                 {
                     // A short pause before handing control to line 10.
-                    yield return new WaitForSeconds((float)0.10000000149011612);
+                    yield return new WaitForSeconds(0.1f);
                     checkline10scr.StartCoroutine_Auto(checkline10scr.checkline10());
                 }
                 else scatter.StartCoroutine_Auto(scatter.checkscatter());
