@@ -77,7 +77,6 @@ public partial class CoroutineHost : MonoBehaviour
         while (steps < 39)
         {
             posx += movex;
-            ToString();
             // After column 7 (x 0.875) the frame wraps to x 0 and steps down one row. For example,
             // step 8 moves from (0.875, 0.8) to (0, 0.6).
             if (posx > 0.875f)

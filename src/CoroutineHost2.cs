@@ -99,7 +99,6 @@ public partial class CoroutineHost2 : MonoBehaviour {
 								symb1.renderer.material.SetTextureScale("_MainTex",size);
 								while (steps < 39) {
 																	posx += movex;
-																	ToString();
 				if (posx > 0.875f) {
 										posx = 0;
 										posy -= 0.2f;

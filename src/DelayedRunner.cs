@@ -112,7 +112,6 @@ public partial class DelayedRunner : MonoBehaviour
 		while (steps < 39)
 		{
 			posx += movex;
-			ToString();
 			if (!(posx <= 0.875f))
 			{
 				posx = 0;

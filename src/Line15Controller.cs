@@ -80,7 +80,6 @@ public partial class Line15Controller : MonoBehaviour
         while (steps < 39)
         {
             posx += movex;
-            ToString();
             if (posx > 0.875f)
             {
                 posx = 0;

@@ -73,7 +73,6 @@ public partial class checkline2 : MonoBehaviour
 		while (steps < 39)
 		{
 			posx += movex;
-			ToString();
 			// Past the last column, at x 0.875, wrap to x 0 and move one row down.
 			if (posx <= 0.875f){}
 			else
