@@ -39,6 +39,7 @@ public class HelpPanel : MonoBehaviour
     public Rect help3buttRect;
     public GameObject mainlogo;
     private bool helpclosing;
+    private bool logocoming;
     public HelpPanel()
     {
         playbutty=70;
@@ -67,8 +68,9 @@ public class HelpPanel : MonoBehaviour
         float val=color.a=num;
         Color col2=mainlogo.renderer.material.color=color;
         // Fades in by 0.02 alpha per frame, about 50 frames from 0 to 1. The alpha is clamped to 1
-        // when a step overshoots.
-        while (mainlogo.renderer.material.color.a<1) {
+        // when a step overshoots. A logogo started later ends it.
+        logocoming=true;
+        while (mainlogo.renderer.material.color.a<1 && logocoming) {
             float val1=mainlogo.renderer.material.color.a+0.02f;
             Color col1=mainlogo.renderer.material.color;
             float val2=col1.a=val1;
@@ -89,7 +91,8 @@ public class HelpPanel : MonoBehaviour
         float val=color.a=num;
         Color col2=mainlogo.renderer.material.color=color;
         // Mirror of logocome. It fades from 1 to 0 in 0.02 steps and clamps a negative alpha to 0.
-        while (mainlogo.renderer.material.color.a>0) {
+        logocoming=false;
+        while (mainlogo.renderer.material.color.a>0 && !logocoming) {
             float val1=mainlogo.renderer.material.color.a-0.02f;
             Color col1=mainlogo.renderer.material.color;
             float val2=col1.a=val1;

@@ -76,6 +76,9 @@ public class guibasegame : MonoBehaviour
     public int leavywide = 0;
     public Rect leavRect = new Rect(checked(UnityEngine.Screen.width - UnityEngine.Screen.width/2-150), -2000, 0, 0);
     public Texture2D bgleav;
+    private bool againclosing;
+    private bool leavclosing;
+    private bool layoutcoming;
 
     public virtual IEnumerator musiccome()
     {
@@ -353,7 +356,9 @@ public class guibasegame : MonoBehaviour
         againRect = new Rect(checked(UnityEngine.Screen.width - UnityEngine.Screen.width/2-150), checked(UnityEngine.Screen.height - UnityEngine.Screen.height/2-64), againxwide, againywide);
         nobuttRect = new Rect(checked(againxwide-NoButtonOffsetX), checked(againywide-yesbuttposy), buttwide, buttheight);
         yesbuttRect = new Rect(checked(againxwide-YesButtonOffsetX), checked(againywide-yesbuttposy), buttwide, buttheight);
-        while(againxwide<300)
+        // An againgo begun before the panel is full stops the growth.
+        againclosing = false;
+        while(againxwide<300 && !againclosing)
         {
             againxwide = checked(againxwide+20);
             againywide = checked(againywide+8);
@@ -384,11 +389,12 @@ public class guibasegame : MonoBehaviour
     
     /// <summary>
     /// Slides the bottom panel down out of view by 10 per frame. 102 reaches 0 in 11 frames, with
-    /// the last step clamped.
+    /// the last step clamped. A layoutcome started later ends it, as this ends a layoutcome.
     /// </summary>
     public virtual IEnumerator layoutgo()
     {
-        while(layoutpany>0)
+        layoutcoming = false;
+        while(layoutpany>0 && !layoutcoming)
         {
             layoutpany = checked(layoutpany-10);
             if(layoutpany<0) { layoutpany = 0; }
@@ -401,7 +407,8 @@ public class guibasegame : MonoBehaviour
     /// </summary>
     public virtual IEnumerator layoutcome()
     {
-        while(layoutpany<102)
+        layoutcoming = true;
+        while(layoutpany<102 && layoutcoming)
         {
             layoutpany = checked(layoutpany+10);
             if(layoutpany>102) { layoutpany = 102; }
@@ -411,11 +418,13 @@ public class guibasegame : MonoBehaviour
     
     /// <summary>
     /// Shrinks the restart panel by 30×12 per frame. From 300 wide it takes 9 frames to reach 30,
-    /// and then everything is zeroed. The loop only ends because 300 - 30k hits 30 exactly.
+    /// and then everything is zeroed. A width that is not a multiple of 30, from closing while it
+    /// still grows, is zeroed on the step that brings it to 30 or below.
     /// </summary>
     public virtual IEnumerator againgo()
     {
-        while(againxwide>30)
+        againclosing = true;
+        while(againxwide>0)
         {
             againxwide = checked(againxwide-30);
             againywide = checked(againywide-12);
@@ -427,7 +436,7 @@ public class guibasegame : MonoBehaviour
             againRect = new Rect(checked(UnityEngine.Screen.width - UnityEngine.Screen.width/2-checked(againxwide/2)), checked(UnityEngine.Screen.height - UnityEngine.Screen.height/2-checked(againywide/2)), againxwide, againywide);
             yesbuttRect = new Rect(checked(againxwide-YesButtonOffsetX), checked(againywide-yesbuttposy), buttwide, buttheight);
             nobuttRect = new Rect(checked(againxwide-againxwide+NoButtonOffsetX), checked(againywide-yesbuttposy), buttwide, buttheight);
-            if(againxwide==30)
+            if(againxwide<=30)
             {
                 againxwide = 0;
                 againywide = 0;
@@ -460,7 +469,9 @@ public class guibasegame : MonoBehaviour
         leavRect = new Rect(checked(UnityEngine.Screen.width - UnityEngine.Screen.width/2-150), checked(UnityEngine.Screen.height - UnityEngine.Screen.height/2-64), leavxwide, leavywide);
         nobuttRect = new Rect(checked(leavxwide-NoButtonOffsetX), checked(leavywide-yesbuttposy), buttwide, buttheight);
         yesbuttRect = new Rect(checked(leavxwide-YesButtonOffsetX), checked(leavywide-yesbuttposy), buttwide, buttheight);
-        while(leavxwide<300)
+        // A leavgo begun before the panel is full stops the growth.
+        leavclosing = false;
+        while(leavxwide<300 && !leavclosing)
         {
             leavxwide = checked(leavxwide+20);
             leavywide = checked(leavywide+8);
@@ -487,11 +498,13 @@ public class guibasegame : MonoBehaviour
     }
     
     /// <summary>
-    /// Reverses leavpancome in 9 steps and clears helpaktiv when it is done.
+    /// Reverses leavpancome in 9 steps and clears helpaktiv when it is done, also when it was
+    /// closed while it still grew.
     /// </summary>
     public virtual IEnumerator leavgo()
     {
-        while(leavxwide>30)
+        leavclosing = true;
+        while(leavxwide>0)
         {
             leavxwide = checked(leavxwide-30);
             leavywide = checked(leavywide-12);
@@ -503,7 +516,7 @@ public class guibasegame : MonoBehaviour
             leavRect = new Rect(checked(UnityEngine.Screen.width - UnityEngine.Screen.width/2-checked(leavxwide/2)), checked(UnityEngine.Screen.height - UnityEngine.Screen.height/2-checked(leavywide/2)), leavxwide, leavywide);
             yesbuttRect = new Rect(checked(leavxwide-YesButtonOffsetX), checked(leavywide-yesbuttposy), buttwide, buttheight);
             nobuttRect = new Rect(checked(leavxwide-leavxwide+NoButtonOffsetX), checked(leavywide-yesbuttposy), buttwide, buttheight);
-            if(leavxwide==30)
+            if(leavxwide<=30)
             {
                 leavxwide = 0;
                 leavywide = 0;

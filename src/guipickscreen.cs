@@ -64,6 +64,8 @@ public class guipickscreen : MonoBehaviour {
 
 
 	public Texture2D bgleav;
+	private bool		leavclosing;
+	private bool		buttcoming;
 
 	public guipickscreen()
 	{
@@ -85,8 +87,10 @@ public class guipickscreen : MonoBehaviour {
 
 
 
-		// Slides the buttons up 2 px per frame to 51, which takes 26 frames.
-		while (buttony < 51)
+		// Slides the buttons up 2 px per frame to 51, which takes 26 frames. A buttgo started
+		// later ends it, as this ends a buttgo.
+		buttcoming = true;
+		while (buttony < 51 && buttcoming)
 		{
 
 			buttony += 2;
@@ -123,7 +127,8 @@ public class guipickscreen : MonoBehaviour {
 
 	IEnumerator buttgo()
 	{
-		while (buttony > 0)
+		buttcoming = false;
+		while (buttony > 0 && !buttcoming)
 		{
 			
 			buttony -= 2;
@@ -161,8 +166,10 @@ public class guipickscreen : MonoBehaviour {
 		leavRect = new Rect(Screen.width - (Screen.width / 2) - (150), Screen.height - (Screen.height / 2) - (64), leavxwide, leavywide);
 		nobuttRect = new Rect(leavxwide - noButtonX, leavywide - yesbuttposy, buttwide, buttheight);
 		yesbuttRect = new Rect(leavxwide - yesButtonX, leavywide - yesbuttposy, buttwide, buttheight);
-		// Fifteen steps of 20 px. Height reaches 15 * 8 = 120 at the same time.
-		while (leavxwide < 300)
+		// Fifteen steps of 20 px. Height reaches 15 * 8 = 120 at the same time, unless a leavgo
+		// begins first.
+		leavclosing = false;
+		while (leavxwide < 300 && !leavclosing)
 		{
 
 			
@@ -208,14 +215,14 @@ public class guipickscreen : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Shrinks 30 px per frame, so 300 reaches 30 in 9 frames. It then zeroes the sizes, parks the
-	/// panel at helppos, and clears helpaktiv.
+	/// Shrinks 30 px per frame, so 300 reaches 30 in 9 frames. At 30 or below it then zeroes the
+	/// sizes, parks the panel at helppos, and clears helpaktiv.
 	/// </summary>
 	IEnumerator leavgo()
 	{
 		
-		
-		while (leavxwide > 30)
+		leavclosing = true;
+		while (leavxwide > 0)
 		{
 
 			
@@ -234,7 +241,7 @@ public class guipickscreen : MonoBehaviour {
 
 
 			
-			if (leavxwide == 30)
+			if (leavxwide <= 30)
 			{
 
 				leavxwide = 0;

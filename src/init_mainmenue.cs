@@ -43,6 +43,8 @@ public class init_mainmenue : MonoBehaviour
 	public int leavywide;
 	public Rect leavRect=new Rect(Screen.width-(Screen.width/2)-150,-2000,0,0);
 	public Texture2D bgleav;
+	private bool leavclosing;
+	private bool menuecoming;
 
 	
 	/// <summary>
@@ -69,8 +71,10 @@ public class init_mainmenue : MonoBehaviour
 	yesbuttRect=new Rect(leavxwide-YesButtonX,leavywide-yesbuttposy,buttwide,buttheight);
 		
 		// Grows the quit dialog by 20 px per frame, so it reaches exactly 300 after 15 frames; the
-		// == 300 check further down relies on this, so the step must divide 300.
-		while (leavxwide<300){
+		// == 300 check further down relies on this, so the step must divide 300. A close begun
+		// before then stops the growth.
+		leavclosing=false;
+		while (leavxwide<300 && !leavclosing){
 			leavxwide+=20;
 			leavywide+=8;
 			buttwide+=6;
@@ -103,14 +107,15 @@ public class init_mainmenue : MonoBehaviour
 	}
 	
 	IEnumerator leavgo(){
+		leavclosing=true;
 		// Shrinks by 30 px per frame from 300, so the loop passes 270, 240 and so on down to
-		// exactly 30. The == 30 branch then zeroes everything. If the panel was not opened to a
-		// multiple of 30, the loop stops above 30 and the panel stays visible.
-		while (leavxwide>30){
+		// exactly 30. The <= 30 branch then zeroes everything, also when the panel was closed
+		// while it still opened, at a width that is not a multiple of 30.
+		while (leavxwide>0){
 			leavxwide-=30;
 			leavywide-=12;
 			// These decrements do not mirror the increments used to open the panel. The button
-			// sizes reach zero only because the == 30 branch resets them, not through the
+			// sizes reach zero only because the <= 30 branch resets them, not through the
 			// subtraction.
 			buttwide-=9;
 			buttheight-=4;
@@ -122,7 +127,7 @@ public class init_mainmenue : MonoBehaviour
 			yesbuttRect=new Rect(leavxwide-YesButtonX,leavywide-yesbuttposy,buttwide,buttheight);
 			nobuttRect=new Rect(leavxwide-leavxwide+NoButtonX,leavywide-yesbuttposy,buttwide,buttheight);
 			
-			if (leavxwide==30){
+			if (leavxwide<=30){
 				leavxwide=0;
 				leavywide=0;
 				buttwide=0;
@@ -241,8 +246,10 @@ public class init_mainmenue : MonoBehaviour
     public IEnumerator menuecome()
     {
         // The menu slides up 5 px per frame until it is fully shown at 195, which matches mainpany
-        // and the frame height. 195 is a multiple of 5, so the loop ends exactly there.
-        while (mainmenuey < 195)
+        // and the frame height. 195 is a multiple of 5, so the loop ends exactly there. A menuego
+        // started later ends it, as this ends a menuego still running.
+        menuecoming = true;
+        while (mainmenuey < 195 && menuecoming)
         {
             mainmenuey += 5;
             yield return null;
@@ -251,7 +258,8 @@ public class init_mainmenue : MonoBehaviour
 
     public IEnumerator menuego()
     {
-        while (mainmenuey > 0)
+        menuecoming = false;
+        while (mainmenuey > 0 && !menuecoming)
         {
             mainmenuey -= 5;
             // The clamp keeps mainmenuey from going negative if it did not start on a multiple of

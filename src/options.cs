@@ -86,6 +86,8 @@ public class options : UnityEngine.MonoBehaviour {
     public int sliderwide;
     public int sliderheight;
     public UnityEngine.GameObject mainlogo;
+    private bool optionsclosing;
+    private bool logocoming;
 
     /// <summary>
     /// Field initialisers have already run, but the size and button fields are still 0 here. The
@@ -159,8 +161,9 @@ public class options : UnityEngine.MonoBehaviour {
         color.a = 0;
         this.mainlogo.renderer.material.color = color;
         // A float rounding step can push alpha past 1. The clamp below pins it at exactly 1, which
-        // ends the loop.
-        while (this.mainlogo.renderer.material.color.a < 1) {
+        // ends the loop. A logogo started later ends it too.
+        this.logocoming = true;
+        while (this.mainlogo.renderer.material.color.a < 1 && this.logocoming) {
             float alpha = this.mainlogo.renderer.material.color.a + 0.02f;
             UnityEngine.Color fadeColor = this.mainlogo.renderer.material.color;
             fadeColor.a = alpha;
@@ -182,7 +185,8 @@ public class options : UnityEngine.MonoBehaviour {
         UnityEngine.Color color = this.mainlogo.renderer.material.color;
         color.a = 1;
         this.mainlogo.renderer.material.color = color;
-        while (this.mainlogo.renderer.material.color.a > 0) {
+        this.logocoming = false;
+        while (this.mainlogo.renderer.material.color.a > 0 && !this.logocoming) {
             float alpha = this.mainlogo.renderer.material.color.a - 0.02f;
             UnityEngine.Color fadeColor = this.mainlogo.renderer.material.color;
             fadeColor.a = alpha;
@@ -767,8 +771,10 @@ public class options : UnityEngine.MonoBehaviour {
         // placed at testbuttposx and testbuttposy relative to the panel's top left.
         this.testbuttRect = new UnityEngine.Rect((float) checked(this.optionsxwide - this.optionsxwide + this.testbuttposx), (float) checked(this.optionsywide - this.optionsywide + this.testbuttposy), (float) this.buttwide, (float) this.buttheight);
         // The loop ends exactly at 640, because 640 is a multiple of the 20 step. Changing the
-        // step to a value that does not divide 640 would skip the snap below.
-        while (this.optionsxwide < 640) {
+        // step to a value that does not divide 640 would skip the snap below. A close begun
+        // before then stops the growth.
+        this.optionsclosing = false;
+        while (this.optionsxwide < 640 && !this.optionsclosing) {
             this.optionsxwide = checked(this.optionsxwide + 20);
             this.optionsywide = checked(this.optionsywide + 15);
             this.buttwide = checked(this.buttwide + 3);
@@ -827,13 +833,14 @@ public class options : UnityEngine.MonoBehaviour {
     /// shrinks by 40 across and 30 down each frame.
     /// </summary>
     public virtual System.Collections.IEnumerator optionsgo() {
+        this.optionsclosing = true;
         this.StartCoroutine_Auto(this.logocome());
         this.mainmenscript.StartCoroutine_Auto(this.mainmenscript.entercome());
         this.mainmenscript.StartCoroutine_Auto(this.mainmenscript.menuecome());
-        // Starting from 640, fifteen steps reach exactly 40, at which point everything resets.
-        // Opening it from any width that is not a multiple of 40 above 40 would never hit the
-        // reset.
-        while (this.optionsxwide > 40) {
+        // Starting from 640, fifteen steps reach exactly 40, at which point everything resets. A
+        // width that is not a multiple of 40, from closing while it still opens, resets on the
+        // step that brings it to 40 or below.
+        while (this.optionsxwide > 0) {
             this.optionsxwide = checked(this.optionsxwide - 40);
             this.optionsywide = checked(this.optionsywide - 30);
             this.buttwide = checked(this.buttwide - 6);
@@ -856,9 +863,10 @@ public class options : UnityEngine.MonoBehaviour {
             this.optionsRect = new UnityEngine.Rect((float) checked(UnityEngine.Screen.width - UnityEngine.Screen.width / 2 - this.optionsxwide / 2), (float) checked(UnityEngine.Screen.height - UnityEngine.Screen.height / 2 - this.optionsywide / 2), (float) this.optionsxwide, (float) this.optionsywide);
             this.exitoptionsbuttRect = new UnityEngine.Rect((float) checked(this.optionsxwide - this.exitbuttposx), (float) checked(this.optionsywide - this.exitbuttposy), (float) this.buttwide, (float) this.buttheight);
             this.testbuttRect = new UnityEngine.Rect((float) checked(this.optionsxwide - this.optionsxwide + this.testbuttposx), (float) checked(this.optionsywide - this.optionsywide + this.testbuttposy), (float) this.buttwide, (float) this.buttheight);
-            // At 40 by 30 the panel is reset to zero size, and the slider returns to a 56, 168
-            // offset rather than 0. The rectangle goes back to the off-screen optionspos row.
-            if (this.optionsxwide == 40) {
+            // At 40 by 30 or below the panel is reset to zero size, and the slider returns to a
+            // 56, 168 offset rather than 0. The rectangle goes back to the off-screen optionspos
+            // row.
+            if (this.optionsxwide <= 40) {
                 this.optionsxwide = 0;
                 this.optionsywide = 0;
                 this.buttwide = 0;

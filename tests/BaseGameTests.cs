@@ -220,6 +220,8 @@ public class BaseGameTests
             Assert.Null(Beside("Lines 4-5"));
             Assert.Equal(0, GameState.helpaktiv);
             Assert.True(PlayActive);
+            g.Do("key p"); // the bar is back up
+            Assert.Equal("GOOD  LUCK!!!", Info(g));
         }
     }
 
@@ -263,6 +265,11 @@ public class BaseGameTests
             g.Do("wait 1");
             Assert.True(PlayActive);
             Assert.Equal(0, GameState.helpaktiv);
+            // No while it still opens: it closes and the bar comes back up.
+            g.Do("click Main Menue");
+            g.Do("click No");
+            g.Do("wait 3");
+            Assert.Equal((0, 0, 102), (GameState.helpaktiv, g.Get<guibasegame>().leavxwide, g.Get<guibasegame>().layoutpany));
             g.Do("click Main Menue");
             g.Do("wait 1");
             g.Do("click YES");
@@ -299,6 +306,14 @@ public class BaseGameTests
             Assert.Equal("100", Shown("Credit:"));
             Assert.Contains(mode == "Quick" ? "GuiGamesleft: 15" : "GuiGamesleft: 100", g.Output);
             Assert.True(PlayActive);
+            // Play again while the panel still grows: it closes and P spins again.
+            (GameState.gamesleft, GameState.credit) = (1, mode == "Quick" ? 100 : 1);
+            g.Do("key p");
+            for (int i = 0; i < 80 && !g.Output.Contains("button  YES"); i++) g.Do("wait 0.1");
+            g.Do("click YES");
+            g.Do("wait 1");
+            g.Do("key p");
+            Assert.Equal((0, "GOOD  LUCK!!!"), (g.Get<guibasegame>().againxwide, Info(g)));
         }
     }
 }

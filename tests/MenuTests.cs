@@ -72,6 +72,12 @@ public class MenuTests
             g.Do("wait 2");
             AssertMenu(g, true);
             Assert.DoesNotContain("toggle", g.Output);
+            // Left while it still opens: it closes, the menu slides back and the logo fades in.
+            g.Do("click Options");
+            g.Do("click Main Menue");
+            g.Do("wait 3");
+            var options = g.Get<options>();
+            Assert.Equal((0, 195, 1f), (options.optionsxwide, g.Get<init_mainmenue>().mainmenuey, options.mainlogo.renderer.material.color.a));
         }
     }
 
@@ -107,6 +113,8 @@ public class MenuTests
             AssertMenu(g, true);
             Assert.DoesNotContain("Leave Help", g.Output);
             Assert.Equal(0, GameState.helpaktiv);
+            // ... and the menu slides back up and the logo fades in.
+            Assert.Equal((195, 1f), (g.Get<init_mainmenue>().mainmenuey, g.Get<HelpPanel>().mainlogo.renderer.material.color.a));
         }
     }
 
@@ -134,6 +142,11 @@ public class MenuTests
             g.Do("click No");
             g.Do("wait 1.5");
             AssertMenu(g, true);
+            Assert.DoesNotContain("YES", g.Output);
+            // No while it still opens: it closes.
+            g.Do("click Exit");
+            g.Do("click No");
+            g.Do("wait 3");
             Assert.DoesNotContain("YES", g.Output);
             g.Do("click Exit");
             g.Do("wait 1");

@@ -56,6 +56,17 @@ public class ScatterTests
             g.Do("wait 8");
             Assert.Contains("[pickscreen", g.Output);
             Assert.Contains("Guipicksleft: 3 | Guifreegames: 0", g.Output);
+            // Help and the leave panel closed while they still open: the buttons come back up and
+            // the panel closes.
+            var pick = g.Get<guipickscreen>();
+            g.Do("click Help");
+            g.Do("click Leave Help");
+            g.Do("wait 5");
+            Assert.Equal(51, pick.buttony);
+            g.Do("click Main Menue");
+            g.Do("click No");
+            g.Do("wait 3");
+            Assert.Equal((0, 0), (GameState.helpaktiv, pick.leavxwide));
         }
     }
 
